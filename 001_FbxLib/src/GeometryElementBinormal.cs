@@ -1,0 +1,13 @@
+namespace FbxLib
+{
+	/// <summary>
+	/// Binormal layer element; all behaviour comes from the shared four-component base.
+	/// </summary>
+	public class GeometryElementBinormal : GeometryElementVector4
+	{
+		internal unsafe GeometryElementBinormal(fbxsdk_2013_2.dx* fbxGeometry) : base(fbxGeometry)
+		{
+
+		}
+	}
+}

@@ -1,0 +1,13 @@
+namespace FbxLib
+{
+	/// <summary>
+	/// Normal layer element; all behaviour comes from the shared four-component base.
+	/// </summary>
+	public class GeometryElementNormal : GeometryElementVector4
+	{
+		internal unsafe GeometryElementNormal(fbxsdk_2013_2.dx* fbxGeometry) : base(fbxGeometry)
+		{
+
+		}
+	}
+}

@@ -1,0 +1,320 @@
+using System.Runtime.InteropServices;
+
+namespace FbxLib
+{
+	/// <summary>
+	/// Mesh node attribute; element accessors view the same native object as geometry, and polygon
+	/// calls view it as a mesh.
+	/// </summary>
+	public class Mesh : NodeAttribute
+	{
+		protected MControlPoints _controlPoints;
+		
+		/// <summary>
+		/// The group argument never reaches native code, and the last native argument is always
+		/// true; legacy is passed on as 1 or 0.
+		/// </summary>
+		public unsafe void BeginPolygon(int material, int texture, int group, [MarshalAs(UnmanagedType.U1)] bool legacy)
+		{
+			Module1.ayc((fbxsdk_2013_2.FbxMesh*)_fbxObject, material, texture, (legacy == true) ? 1 : 0, true);
+		}
+
+		/// <summary>
+		/// Call only between BeginPolygon and EndPolygon; index selects a control point and
+		/// textureUVIndex a UV entry.
+		/// </summary>
+		public unsafe void AddPolygon(int index, int textureUVIndex)
+		{
+			Module1.ayd((fbxsdk_2013_2.FbxMesh*)_fbxObject, index, textureUVIndex);
+		}
+
+		/// <summary>
+		/// Closes the polygon opened by BeginPolygon; further AddPolygon calls need a new
+		/// BeginPolygon.
+		/// </summary>
+		public unsafe void EndPolygon()
+		{
+			Module1.aye((fbxsdk_2013_2.FbxMesh*)_fbxObject);
+		}
+
+		public unsafe int GetPolygonCount()
+		{
+			// Reads the count straight from the native field without a native call.
+			return ((fbxsdk_2013_2.FbxMesh*)_fbxObject)->mPolygonCount;
+		}
+
+		public unsafe int GetPolygonGroup(int polygonIndex)
+		{
+			return Module1.ayf((fbxsdk_2013_2.FbxMesh*)_fbxObject, polygonIndex);
+		}
+
+		public unsafe int GetPolygonVertexCount()
+		{
+			return Module1.ayg((fbxsdk_2013_2.FbxMesh*)_fbxObject);
+		}
+
+		/// <summary>
+		/// Returns the start of this polygon's run in the flat polygon-vertex list, not a control
+		/// point index.
+		/// </summary>
+		public unsafe int GetPolygonVertexIndex(int polygonIndex)
+		{
+			return Module1.ayh((fbxsdk_2013_2.FbxMesh*)_fbxObject, polygonIndex);
+		}
+
+		public unsafe int RemovePolygon(int polygonIndex)
+		{
+			return Module1.ayi((fbxsdk_2013_2.FbxMesh*)_fbxObject, polygonIndex);
+		}
+
+		/// <summary>
+		/// etype chooses which texture channel the UV array belongs to, so each channel is sized
+		/// separately.
+		/// </summary>
+		public unsafe void InitTextureUV(int count, LayerElementType etype)
+		{
+			Module1.ayj((fbxsdk_2013_2.FbxMesh*)_fbxObject, count, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
+		}
+
+		public unsafe int GetTextureUVCount(LayerElementType etype)
+		{
+			return Module1.ayk((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
+		}
+
+		public unsafe int GetUVLayerCount()
+		{
+			return Module1.ayl((fbxsdk_2013_2.FbxMesh*)_fbxObject);
+		}
+
+		public unsafe void InitMaterialIndices(MappingMode mapping)
+		{
+			Module1.aym((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EMappingMode)mapping);
+		}
+
+		public unsafe void InitTextureIndices(MappingMode mapping, LayerElementType etype)
+		{
+			Module1.ayn((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EMappingMode)mapping, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
+		}
+
+		public unsafe void InitTextureUVIndices(MappingMode mapping, LayerElementType etype)
+		{
+			Module1.ayo((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EMappingMode)mapping, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
+		}
+
+		/// <summary>
+		/// Returns true when the native call reports success for the given channel.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool SplitPoints(LayerElementType etype)
+		{
+			return Module1.ayu((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool GenerateTangentsData(int UVSetLayerIndex, [MarshalAs(UnmanagedType.U1)] bool overwrite)
+		{
+			return Module1.ayv((fbxsdk_2013_2.FbxMesh*)_fbxObject, UVSetLayerIndex, overwrite);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool GenerateTangentsDataForAllUVSets([MarshalAs(UnmanagedType.U1)] bool overwrite)
+		{
+			return Module1.ayw((fbxsdk_2013_2.FbxMesh*)_fbxObject, overwrite);
+		}
+
+		public unsafe void Reset()
+		{
+			Module1.ayp((fbxsdk_2013_2.FbxMesh*)_fbxObject);
+		}
+
+		/// <summary>
+		/// CW sets the winding order used when computing normals.
+		/// </summary>
+		public unsafe void ComputeVertexNormals([MarshalAs(UnmanagedType.U1)] bool CW)
+		{
+			Module1.ayq((fbxsdk_2013_2.FbxMesh*)_fbxObject, CW);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool CheckIfVertexNormalsCCW()
+		{
+			return Module1.ayr((fbxsdk_2013_2.FbxMesh*)_fbxObject);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool CheckSamePointTwice()
+		{
+			return Module1.ays((fbxsdk_2013_2.FbxMesh*)_fbxObject);
+		}
+
+		/// <summary>
+		/// Returns the native count; callers should re-read polygon counts afterwards.
+		/// </summary>
+		public unsafe int RemoveBadPolygons()
+		{
+			return Module1.ayt((fbxsdk_2013_2.FbxMesh*)_fbxObject);
+		}
+
+		public unsafe GeometryElementNormal CreateElementNormal()
+		{
+			// Each call wraps the native pointer in a new managed object, so wrappers for the same
+			// element are not reference-equal.
+			return new GeometryElementNormal((fbxsdk_2013_2.dx*)Module1.awz((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+		}
+
+		public unsafe GeometryElementNormal GetElementNormal(int index)
+		{
+			return new GeometryElementNormal((fbxsdk_2013_2.dx*)Module1.axb((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveElementNormal(GeometryElementNormal geometry)
+		{
+			// Passes the wrapped native pointer, so it must come from this mesh's element.
+			return Module1.axa((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementNormal*)geometry._fbxGeometry);
+		}
+
+		public unsafe int GetElementNormalCount()
+		{
+			return Module1.axc((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
+		}
+
+
+		public unsafe GeometryElementBinormal CreateElementBinormal()
+		{
+			return new GeometryElementBinormal((fbxsdk_2013_2.dx*)Module1.axd((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+		}
+
+		public unsafe GeometryElementBinormal GetElementBinormal(int index)
+		{
+			return new GeometryElementBinormal((fbxsdk_2013_2.dx*)Module1.axf((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveElementBinormal(GeometryElementBinormal geometry)
+		{
+			return Module1.axe((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementBinormal*)geometry._fbxGeometry);
+		}
+
+		public unsafe int GetElementBinormalCount()
+		{
+			return Module1.axg((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
+		}
+
+		public unsafe GeometryElementTangent CreateElementTangent()
+		{
+			return new GeometryElementTangent((fbxsdk_2013_2.dx*)Module1.axh((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+		}
+
+		public unsafe GeometryElementTangent GetElementTangent(int index)
+		{
+			return new GeometryElementTangent((fbxsdk_2013_2.dx*)Module1.axj((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveElementTangent(GeometryElementTangent geometry)
+		{
+			return Module1.axi((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementTangent*)geometry._fbxGeometry);
+		}
+
+		public unsafe int GetElementTangentCount()
+		{
+			return Module1.axk((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
+		}
+
+		public unsafe GeometryElementMaterial CreateElementMaterial()
+		{
+			// Material and UV wrappers take the native pointer without the cast used for other
+			// elements.
+			return new GeometryElementMaterial(Module1.axl((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+		}
+
+		public unsafe GeometryElementMaterial GetElementMaterial(int index)
+		{
+			return new GeometryElementMaterial(Module1.axn((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveElementMaterial(GeometryElementMaterial geometry)
+		{
+			return Module1.axm((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementMaterial*)geometry._fbxMaterial);
+		}
+
+		public unsafe int GetElementMaterialCount()
+		{
+			return Module1.axo((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
+		}
+
+		public unsafe GeometryElementVertexColor CreateElementVertexColor()
+		{
+			return new GeometryElementVertexColor((fbxsdk_2013_2.ec*)Module1.axt((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+		}
+
+		public unsafe GeometryElementVertexColor GetElementVertexColor(int index)
+		{
+			return new GeometryElementVertexColor((fbxsdk_2013_2.ec*)Module1.axv((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveElementVertexColor(GeometryElementVertexColor geometry)
+		{
+			return Module1.axu((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementVertexColor*)geometry._fbxGeometry);
+		}
+
+		public unsafe int GetElementVertexColorCount()
+		{
+			return Module1.axw((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
+		}
+
+		public unsafe GeometryElementPolygonGroup CreateElementPolygonGroup()
+		{
+			return new GeometryElementPolygonGroup((fbxsdk_2013_2.ea*)Module1.axp((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+		}
+
+		public unsafe GeometryElementPolygonGroup GetElementPolygonGroup(int index)
+		{
+			return new GeometryElementPolygonGroup((fbxsdk_2013_2.ea*)Module1.axr((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveElementPolygonGroup(GeometryElementPolygonGroup geometry)
+		{
+			return Module1.axq((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementPolygonGroup*)geometry._fbxGeometry);
+		}
+
+		public unsafe int GetElementPolygonGroupCount()
+		{
+			return Module1.axs((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
+		}
+
+		/// <summary>
+		/// There is no CreateElementUV here; UV layers come from InitTextureUV or the native side.
+		/// </summary>
+		public unsafe GeometryElementUV GetElementUV(int index)
+		{
+			return new GeometryElementUV(Module1.axz((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveElementUV(GeometryElementUV geometry)
+		{
+			return Module1.axy((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementUV*)geometry._fbxGeometry);
+		}
+
+		public unsafe int GetElementUVCount()
+		{
+			return Module1.aya((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
+		}
+
+		/// <summary>
+		/// Returns the stored field as is; nothing in Mesh assigns it.
+		/// </summary>
+		public MControlPoints ControlPoints
+		{
+			get
+			{
+				return _controlPoints;
+			}
+		}
+	}
+}
