@@ -7,7 +7,7 @@ namespace MikuMikuPlugin
     /// <summary>
     /// キャプションを扱うクラス
     /// </summary>
-    public class Caption
+    public class Caption : ICaption
     {
         #region Properties
 
