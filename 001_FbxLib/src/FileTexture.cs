@@ -14,6 +14,11 @@ namespace FbxLib
 
 		}
 
+		public unsafe FileTexture(MFbxObject container, string name)
+			: this((fbxsdk_2013_2.FbxObject*)fbxsdk_2013_2.FbxFileTexture.Create(container._fbxObject, name))
+		{
+		}
+
 		public unsafe string GetRelativeFileName()
 		{
 			// Copies the native string into a managed string, so the result stays valid after the

@@ -5,7 +5,7 @@ namespace FbxLib
 	/// </summary>
 	public class GeometryElementBinormal : GeometryElementVector4
 	{
-		internal unsafe GeometryElementBinormal(fbxsdk_2013_2.dx* fbxGeometry) : base(fbxGeometry)
+		internal unsafe GeometryElementBinormal(fbxsdk_2013_2.FbxLayerElementVector4* fbxGeometry) : base(fbxGeometry)
 		{
 
 		}

@@ -1,8 +1,5 @@
 using System;
 
-using SlimDX;
-using SlimDX.Direct3D11;
-
 namespace FbxLib {
     /// <summary>
     /// Holds every option name and option path shared by the import and export settings code. The

@@ -14,6 +14,11 @@ namespace FbxLib
 
 		}
 
+		public Node(MFbxObject container, string name)
+			: this((FbxObject*)FbxNode.Create(container._fbxObject, name))
+		{
+		}
+
 		/// <summary>
 		/// Set the node's default attribute.
 		/// </summary>
@@ -261,6 +266,15 @@ namespace FbxLib
 	/// </summary>
 	public unsafe class SurfaceLambert : SurfaceMaterial
 	{
+		internal SurfaceLambert(FbxObject* fbxobject) : base(fbxobject)
+		{
+		}
+
+		public SurfaceLambert(MFbxObject container, string name)
+			: this((FbxObject*)FbxSurfaceLambert.Create(container._fbxObject, name))
+		{
+		}
+
 		public FbxColor3Property Emissive
 		{
 			get
@@ -434,6 +448,11 @@ namespace FbxLib
 	/// </summary>
 	public unsafe class SurfacePhong : SurfaceLambert
 	{
+		public SurfacePhong(MFbxObject container, string name)
+			: base((FbxObject*)FbxSurfacePhong.Create(container._fbxObject, name))
+		{
+		}
+
 		public FbxColor3Property Specular
 		{
 			get

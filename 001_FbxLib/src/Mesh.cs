@@ -9,14 +9,18 @@ namespace FbxLib
 	public class Mesh : NodeAttribute
 	{
 		protected MControlPoints _controlPoints;
+
+		public unsafe Mesh(MFbxObject container, string name)
+			: base((fbxsdk_2013_2.FbxObject*)fbxsdk_2013_2.FbxMesh.Create(container._fbxObject, name))
+		{
+		}
 		
 		/// <summary>
-		/// The group argument never reaches native code, and the last native argument is always
-		/// true; legacy is passed on as 1 or 0.
+		/// Each argument reaches native code as given: group is the new polygon's group.
 		/// </summary>
 		public unsafe void BeginPolygon(int material, int texture, int group, [MarshalAs(UnmanagedType.U1)] bool legacy)
 		{
-			Module1.ayc((fbxsdk_2013_2.FbxMesh*)_fbxObject, material, texture, (legacy == true) ? 1 : 0, true);
+			Module1.ayc((fbxsdk_2013_2.FbxMesh*)_fbxObject, material, texture, group, legacy);
 		}
 
 		/// <summary>
@@ -159,12 +163,12 @@ namespace FbxLib
 		{
 			// Each call wraps the native pointer in a new managed object, so wrappers for the same
 			// element are not reference-equal.
-			return new GeometryElementNormal((fbxsdk_2013_2.dx*)Module1.awz((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+			return new GeometryElementNormal((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.awz((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
 		}
 
 		public unsafe GeometryElementNormal GetElementNormal(int index)
 		{
-			return new GeometryElementNormal((fbxsdk_2013_2.dx*)Module1.axb((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+			return new GeometryElementNormal((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.axb((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -182,12 +186,12 @@ namespace FbxLib
 
 		public unsafe GeometryElementBinormal CreateElementBinormal()
 		{
-			return new GeometryElementBinormal((fbxsdk_2013_2.dx*)Module1.axd((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+			return new GeometryElementBinormal((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.axd((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
 		}
 
 		public unsafe GeometryElementBinormal GetElementBinormal(int index)
 		{
-			return new GeometryElementBinormal((fbxsdk_2013_2.dx*)Module1.axf((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+			return new GeometryElementBinormal((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.axf((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -203,12 +207,12 @@ namespace FbxLib
 
 		public unsafe GeometryElementTangent CreateElementTangent()
 		{
-			return new GeometryElementTangent((fbxsdk_2013_2.dx*)Module1.axh((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+			return new GeometryElementTangent((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.axh((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
 		}
 
 		public unsafe GeometryElementTangent GetElementTangent(int index)
 		{
-			return new GeometryElementTangent((fbxsdk_2013_2.dx*)Module1.axj((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+			return new GeometryElementTangent((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.axj((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -247,12 +251,12 @@ namespace FbxLib
 
 		public unsafe GeometryElementVertexColor CreateElementVertexColor()
 		{
-			return new GeometryElementVertexColor((fbxsdk_2013_2.ec*)Module1.axt((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+			return new GeometryElementVertexColor((fbxsdk_2013_2.FbxLayerElementVertexColor*)Module1.axt((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
 		}
 
 		public unsafe GeometryElementVertexColor GetElementVertexColor(int index)
 		{
-			return new GeometryElementVertexColor((fbxsdk_2013_2.ec*)Module1.axv((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+			return new GeometryElementVertexColor((fbxsdk_2013_2.FbxLayerElementVertexColor*)Module1.axv((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -268,12 +272,12 @@ namespace FbxLib
 
 		public unsafe GeometryElementPolygonGroup CreateElementPolygonGroup()
 		{
-			return new GeometryElementPolygonGroup((fbxsdk_2013_2.ea*)Module1.axp((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+			return new GeometryElementPolygonGroup((fbxsdk_2013_2.FbxLayerElementPolygonGroup*)Module1.axp((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
 		}
 
 		public unsafe GeometryElementPolygonGroup GetElementPolygonGroup(int index)
 		{
-			return new GeometryElementPolygonGroup((fbxsdk_2013_2.ea*)Module1.axr((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+			return new GeometryElementPolygonGroup((fbxsdk_2013_2.FbxLayerElementPolygonGroup*)Module1.axr((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
