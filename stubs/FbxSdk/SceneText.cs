@@ -75,7 +75,8 @@ namespace fbxsdk_2013_2
 				{
 					lines.Add(Line(node == scene.Root ? "root" : "node", id, node.Visible ? 1 : 0, node.Shading, Escape(node.Name)));
 					foreach (NodeState child in node.Children)
-						joins.Add(Line("child", id, ids[child]));
+						if (ids.ContainsKey(child))
+							joins.Add(Line("child", id, ids[child]));
 					foreach (ObjectState attribute in node.Attributes)
 						if (ids.ContainsKey(attribute))
 							joins.Add(Line("attribute", id, ids[attribute]));

@@ -92,8 +92,7 @@ namespace fbxsdk_2013_2
 		/// </summary>
 		public enum EType
 		{
-			eUnknown = 0,
-			eNormal,
+			eNormal = 1,
 			eBiNormal,
 			eTangent,
 			eMaterial,
