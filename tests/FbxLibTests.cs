@@ -530,26 +530,25 @@ public class MaterialTests
         }
     }
 
+    /// <summary>
+    /// Calls a method that FbxColor3Property, FbxDoubleProperty and FbxVector3Property each have.
+    /// </summary>
+    static bool Call(IDisposable property, string method, MFbxObject source)
+    {
+        return (bool)property.GetType().GetMethod(method).Invoke(property, new object[] { source });
+    }
+
     static bool Connect(IDisposable property, MFbxObject source)
     {
-        FbxColor3Property color = property as FbxColor3Property;
-        FbxDoubleProperty number = property as FbxDoubleProperty;
-        FbxVector3Property vector = property as FbxVector3Property;
-        return color != null ? color.ConnectSrcObject(source) : number != null ? number.ConnectSrcObject(source) : vector.ConnectSrcObject(source);
+        return Call(property, "ConnectSrcObject", source);
     }
 
     static int Connected<T>(Func<T, IDisposable>[] properties, T material, MFbxObject source)
     {
         int count = 0;
         foreach (Func<T, IDisposable> property in properties)
-        {
-            IDisposable p = property(material);
-            FbxColor3Property color = p as FbxColor3Property;
-            FbxDoubleProperty number = p as FbxDoubleProperty;
-            FbxVector3Property vector = p as FbxVector3Property;
-            if (color != null ? color.IsConnectedSrcObject(source) : number != null ? number.IsConnectedSrcObject(source) : vector.IsConnectedSrcObject(source))
+            if (Call(property(material), "IsConnectedSrcObject", source))
                 count++;
-        }
         return count;
     }
 }

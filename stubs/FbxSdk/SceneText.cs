@@ -70,7 +70,7 @@ namespace fbxsdk_2013_2
 				MaterialState material = o as MaterialState;
 				TextureState texture = o as TextureState;
 				if (settings != null)
-					lines.Add(Line("settings", id, settings.TimeMode, settings.CustomFrameRate.ToString("R", CultureInfo.InvariantCulture)));
+					lines.Add(Line("settings", id, settings.TimeMode, Number(settings.CustomFrameRate)));
 				if (node != null)
 				{
 					lines.Add(Line(node == scene.Root ? "root" : "node", id, node.Visible ? 1 : 0, node.Shading, Escape(node.Name)));
@@ -254,8 +254,8 @@ namespace fbxsdk_2013_2
 					case "material":
 						if (f[2] != "lambert" && f[2] != "phong")
 							throw new FormatException(f[2]);
-						Type type = f[2] == "phong" ? typeof(FbxSurfacePhong) : typeof(FbxSurfaceLambert);
-						ids[f[1]] = State.Get<MaterialState>((void*)State.CreateMaterial(container, Unescape(f[3]), type, f[2] == "phong" ? sizeof(FbxSurfacePhong) : sizeof(FbxSurfaceLambert)));
+						string name = Unescape(f[3]);
+						ids[f[1]] = State.Get<MaterialState>(f[2] == "phong" ? (void*)FbxSurfacePhong.Create(container, name) : FbxSurfaceLambert.Create(container, name));
 						break;
 					case "texture":
 						TextureState texture = State.Create(new TextureState(), container, Unescape(f[13]), sizeof(FbxFileTexture));
