@@ -641,4 +641,31 @@ public class DisposeTests
             Assert.False(watcher.GetTarget().IsValid);
         }
     }
+
+    [Fact]
+    public void DisposedLayerElementsKeepNoPointerToTheirNativeElement()
+    {
+        using (FbxScope fbx = new FbxScope())
+        {
+            Mesh mesh = new Mesh(fbx.Scene, "mesh");
+            mesh.InitTextureUV(1, LayerElementType.eTextureDiffuse);
+            GeometryElementNormal normals = mesh.CreateElementNormal();
+            GeometryElementMaterial materials = mesh.CreateElementMaterial();
+            GeometryElementPolygonGroup groups = mesh.CreateElementPolygonGroup();
+            GeometryElementUV uvs = mesh.GetElementUV(0);
+            GeometryElementVertexColor colors = mesh.CreateElementVertexColor();
+            foreach (IDisposable element in new IDisposable[] { normals, materials, groups, uvs, colors })
+            {
+                element.Dispose();
+                element.Dispose();
+            }
+            Assert.Equal(0, mesh.GetElementNormalCount() + mesh.GetElementMaterialCount() + mesh.GetElementPolygonGroupCount()
+                + mesh.GetElementUVCount() + mesh.GetElementVertexColorCount());
+            Assert.Throws<NullReferenceException>(() => normals.GetMappingMode());
+            Assert.Throws<NullReferenceException>(() => materials.GetMappingMode());
+            Assert.Throws<NullReferenceException>(() => groups.GetMappingMode());
+            Assert.Throws<NullReferenceException>(() => uvs.GetMappingMode());
+            Assert.Throws<NullReferenceException>(() => colors.GetMappingMode());
+        }
+    }
 }

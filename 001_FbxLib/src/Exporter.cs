@@ -22,6 +22,7 @@ namespace FbxLib
 			if (p != null)
 				// FBXオブジェクトを破棄 ()
 				ComImportLib.DestroyObject((FbxObject*)p,false);
+			_exporter = null;
 		}
 
 		/// <summary>

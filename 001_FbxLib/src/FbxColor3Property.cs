@@ -21,6 +21,7 @@ namespace FbxLib
 			Color3PropertyNative* p = _fbxProperty;
 			if (p != null)
 				ComImportLib.FbxProperty_Destroy((FbxProperty*)p);
+			_fbxProperty = null;
 		}
 
 		/// <summary>

@@ -27,6 +27,7 @@ namespace FbxLib
 			if (ptr != default(fbxsdk_2013_2.FbxLayerElementVector4*))
 			{
 				Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				this._fbxGeometry = null;
 			}
 		}
 
@@ -162,6 +163,7 @@ namespace FbxLib
 			if (ptr != default(fbxsdk_2013_2.FbxLayerElementMaterial*))
 			{
 				Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				this._fbxMaterial = null;
 			}
 		}
 
@@ -199,6 +201,7 @@ namespace FbxLib
 				if (ptr != default(fbxsdk_2013_2.FbxLayerElementMaterial*))
 				{
 					Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+					this._fbxMaterial = null;
 				}
 			}
 		}
@@ -230,6 +233,7 @@ namespace FbxLib
 			if (ptr != default(fbxsdk_2013_2.FbxLayerElementPolygonGroup*))
 			{
 				Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				this._fbxGeometry = null;
 			}
 		}
 
@@ -297,6 +301,7 @@ namespace FbxLib
 				if (ptr != default(fbxsdk_2013_2.FbxLayerElementPolygonGroup*))
 				{
 					Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+					this._fbxGeometry = null;
 				}
 			}
 		}
@@ -327,6 +332,7 @@ namespace FbxLib
 			if (ptr != default(fbxsdk_2013_2.FbxLayerElementUV*))
 			{
 				Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				this._fbxGeometry = null;
 			}
 		}
 
@@ -419,6 +425,7 @@ namespace FbxLib
 				if (ptr != default(fbxsdk_2013_2.FbxLayerElementUV*))
 				{
 					Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+					this._fbxGeometry = null;
 				}
 			}
 		}
@@ -449,6 +456,7 @@ namespace FbxLib
 			if (ptr != default(fbxsdk_2013_2.FbxLayerElementVertexColor*))
 			{
 				Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				this._fbxGeometry = null;
 			}
 		}
 
@@ -541,6 +549,7 @@ namespace FbxLib
 				if (ptr != default(fbxsdk_2013_2.FbxLayerElementVertexColor*))
 				{
 					Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+					this._fbxGeometry = null;
 				}
 			}
 		}
