@@ -26,7 +26,7 @@ namespace FbxLib
 			// native call.
 			if (ptr != default(fbxsdk_2013_2.FbxLayerElementVector4*))
 			{
-				Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
 				this._fbxGeometry = null;
 			}
 		}
@@ -65,32 +65,32 @@ namespace FbxLib
 		{
 			// The description is copied into a new managed string, so later changes to the native
 			// name do not show in a string already returned.
-			return new string(Module1.atq((&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription)));
+			return new string(Module1.FbxString_Buffer((&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription)));
 		}
 
 		public unsafe int Direct_GetCount()
 		{
-			return Module1.atb(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
+			return Module1.FbxLayerElementArray_GetCount(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
 		}
 
 		public unsafe void Direct_SetCount(int count)
 		{
-			Module1.atc(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, count);
+			Module1.FbxLayerElementArray_SetCount(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, count);
 		}
 
 		public unsafe void Direct_Clear()
 		{
-			Module1.atd(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
+			Module1.FbxLayerElementArray_Clear(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
 		}
 
 		public unsafe void Direct_Resize(int itemCount)
 		{
-			Module1.ate(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
+			Module1.FbxLayerElementArray_Resize(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
 		}
 
 		public unsafe void Direct_AddMultiple(int itemCount)
 		{
-			Module1.avp(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
+			Module1.FbxLayerElementArray_AddMultiple(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
 		}
 
 		/// <summary>
@@ -100,27 +100,27 @@ namespace FbxLib
 		/// </summary>
 		public unsafe int Index_GetCount()
 		{
-			return Module1.atb(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray);
+			return Module1.FbxLayerElementArray_GetCount(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray);
 		}
 
 		public unsafe void Index_SetCount(int count)
 		{
-			Module1.atc(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, count);
+			Module1.FbxLayerElementArray_SetCount(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, count);
 		}
 
 		public unsafe void Index_Clear()
 		{
-			Module1.atd(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray);
+			Module1.FbxLayerElementArray_Clear(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray);
 		}
 
 		public unsafe void Index_Resize(int itemCount)
 		{
-			Module1.ate(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, itemCount);
+			Module1.FbxLayerElementArray_Resize(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, itemCount);
 		}
 
 		public unsafe void Index_AddMultiple(int itemCount)
 		{
-			Module1.avp(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, itemCount);
+			Module1.FbxLayerElementArray_AddMultiple(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, itemCount);
 		}
 
 		/// <summary>
@@ -162,7 +162,7 @@ namespace FbxLib
 			ptr = this._fbxMaterial;
 			if (ptr != default(fbxsdk_2013_2.FbxLayerElementMaterial*))
 			{
-				Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
 				this._fbxMaterial = null;
 			}
 		}
@@ -200,7 +200,7 @@ namespace FbxLib
 				ptr = this._fbxMaterial;
 				if (ptr != default(fbxsdk_2013_2.FbxLayerElementMaterial*))
 				{
-					Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+					Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
 					this._fbxMaterial = null;
 				}
 			}
@@ -232,7 +232,7 @@ namespace FbxLib
 			ptr = this._fbxGeometry;
 			if (ptr != default(fbxsdk_2013_2.FbxLayerElementPolygonGroup*))
 			{
-				Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
 				this._fbxGeometry = null;
 			}
 		}
@@ -261,32 +261,32 @@ namespace FbxLib
 
 		public unsafe string GetName()
 		{
-			return new string(Module1.atq((&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription)));
+			return new string(Module1.FbxString_Buffer((&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription)));
 		}
 
 		public unsafe int GetCount()
 		{
-			return Module1.atb(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
+			return Module1.FbxLayerElementArray_GetCount(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
 		}
 
 		public unsafe void SetCount(int count)
 		{
-			Module1.atc(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, count);
+			Module1.FbxLayerElementArray_SetCount(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, count);
 		}
 
 		public unsafe void Clear()
 		{
-			Module1.atd(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
+			Module1.FbxLayerElementArray_Clear(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
 		}
 
 		public unsafe void Resize(int itemCount)
 		{
-			Module1.ate(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
+			Module1.FbxLayerElementArray_Resize(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
 		}
 
 		public unsafe void AddMultiple(int itemCount)
 		{
-			Module1.avp(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
+			Module1.FbxLayerElementArray_AddMultiple(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
 		}
 
 		/// <summary>
@@ -300,7 +300,7 @@ namespace FbxLib
 				ptr = this._fbxGeometry;
 				if (ptr != default(fbxsdk_2013_2.FbxLayerElementPolygonGroup*))
 				{
-					Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+					Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
 					this._fbxGeometry = null;
 				}
 			}
@@ -331,7 +331,7 @@ namespace FbxLib
 			ptr = this._fbxGeometry;
 			if (ptr != default(fbxsdk_2013_2.FbxLayerElementUV*))
 			{
-				Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
 				this._fbxGeometry = null;
 			}
 		}
@@ -360,57 +360,57 @@ namespace FbxLib
 
 		public unsafe string GetName()
 		{
-			return new string(Module1.atq((&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription)));
+			return new string(Module1.FbxString_Buffer((&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription)));
 		}
 
 		public unsafe int Direct_GetCount()
 		{
-			return Module1.atb(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
+			return Module1.FbxLayerElementArray_GetCount(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
 		}
 
 		public unsafe void Direct_SetCount(int count)
 		{
-			Module1.atc(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, count);
+			Module1.FbxLayerElementArray_SetCount(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, count);
 		}
 
 		public unsafe void Direct_Clear()
 		{
-			Module1.atd(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
+			Module1.FbxLayerElementArray_Clear(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
 		}
 
 		public unsafe void Direct_Resize(int itemCount)
 		{
-			Module1.ate(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
+			Module1.FbxLayerElementArray_Resize(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
 		}
 
 		public unsafe void Direct_AddMultiple(int itemCount)
 		{
-			Module1.avp(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
+			Module1.FbxLayerElementArray_AddMultiple(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
 		}
 
 		public unsafe int Index_GetCount()
 		{
-			return Module1.atb(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray);
+			return Module1.FbxLayerElementArray_GetCount(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray);
 		}
 
 		public unsafe void Index_SetCount(int count)
 		{
-			Module1.atc(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, count);
+			Module1.FbxLayerElementArray_SetCount(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, count);
 		}
 
 		public unsafe void Index_Clear()
 		{
-			Module1.atd(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray);
+			Module1.FbxLayerElementArray_Clear(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray);
 		}
 
 		public unsafe void Index_Resize(int itemCount)
 		{
-			Module1.ate(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, itemCount);
+			Module1.FbxLayerElementArray_Resize(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, itemCount);
 		}
 
 		public unsafe void Index_AddMultiple(int itemCount)
 		{
-			Module1.avp(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, itemCount);
+			Module1.FbxLayerElementArray_AddMultiple(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, itemCount);
 		}
 		
 		/// <summary>
@@ -424,7 +424,7 @@ namespace FbxLib
 				ptr = this._fbxGeometry;
 				if (ptr != default(fbxsdk_2013_2.FbxLayerElementUV*))
 				{
-					Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+					Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
 					this._fbxGeometry = null;
 				}
 			}
@@ -455,7 +455,7 @@ namespace FbxLib
 			ptr = this._fbxGeometry;
 			if (ptr != default(fbxsdk_2013_2.FbxLayerElementVertexColor*))
 			{
-				Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
 				this._fbxGeometry = null;
 			}
 		}
@@ -484,57 +484,57 @@ namespace FbxLib
 		
 		public unsafe string GetName()
 		{
-			return new string(Module1.atq((&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription)));
+			return new string(Module1.FbxString_Buffer((&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription)));
 		}
 		
 		public unsafe int Direct_GetCount()
 		{
-			return Module1.atb(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
+			return Module1.FbxLayerElementArray_GetCount(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
 		}
 
 		public unsafe void Direct_SetCount(int count)
 		{
-			Module1.atc(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, count);
+			Module1.FbxLayerElementArray_SetCount(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, count);
 		}
 
 		public unsafe void Direct_Clear()
 		{
-			Module1.atd(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
+			Module1.FbxLayerElementArray_Clear(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray);
 		}
 
 		public unsafe void Direct_Resize(int itemCount)
 		{
-			Module1.ate(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
+			Module1.FbxLayerElementArray_Resize(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
 		}
 
 		public unsafe void Direct_AddMultiple(int itemCount)
 		{
-			Module1.avp(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
+			Module1.FbxLayerElementArray_AddMultiple(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDirectArray, itemCount);
 		}
 
 		public unsafe int Index_GetCount()
 		{
-			return Module1.atb(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray);
+			return Module1.FbxLayerElementArray_GetCount(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray);
 		}
 
 		public unsafe void Index_SetCount(int count)
 		{
-			Module1.atc(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, count);
+			Module1.FbxLayerElementArray_SetCount(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, count);
 		}
 
 		public unsafe void Index_Clear()
 		{
-			Module1.atd(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray);
+			Module1.FbxLayerElementArray_Clear(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray);
 		}
 
 		public unsafe void Index_Resize(int itemCount)
 		{
-			Module1.ate(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, itemCount);
+			Module1.FbxLayerElementArray_Resize(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, itemCount);
 		}
 
 		public unsafe void Index_AddMultiple(int itemCount)
 		{
-			Module1.avp(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, itemCount);
+			Module1.FbxLayerElementArray_AddMultiple(((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mIndexArray, itemCount);
 		}
 
 		/// <summary>
@@ -548,7 +548,7 @@ namespace FbxLib
 				ptr = this._fbxGeometry;
 				if (ptr != default(fbxsdk_2013_2.FbxLayerElementVertexColor*))
 				{
-					Module1.avn(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+					Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
 					this._fbxGeometry = null;
 				}
 			}

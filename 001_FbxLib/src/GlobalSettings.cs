@@ -15,12 +15,12 @@ namespace FbxLib
 		/// </summary>
 		public unsafe void SetTimeMode(EMode timeMode)
 		{
-			Module1.avv((fbxsdk_2013_2.FbxGlobalSettings*)_fbxObject, (fbxsdk_2013_2.FbxTime.EMode)timeMode);
+			Module1.FbxGlobalSettings_SetTimeMode((fbxsdk_2013_2.FbxGlobalSettings*)_fbxObject, (fbxsdk_2013_2.FbxTime.EMode)timeMode);
 		}
 
 		public unsafe EMode GetTimeMode()
 		{
-			return (EMode)Module1.avw((fbxsdk_2013_2.FbxGlobalSettings*)_fbxObject);
+			return (EMode)Module1.FbxGlobalSettings_GetTimeMode((fbxsdk_2013_2.FbxGlobalSettings*)_fbxObject);
 		}
 
 		/// <summary>
@@ -28,12 +28,12 @@ namespace FbxLib
 		/// </summary>
 		public unsafe void SetCustomFrameRate(double customFrameRate)
 		{
-			Module1.avx((fbxsdk_2013_2.FbxGlobalSettings*)_fbxObject, customFrameRate);
+			Module1.FbxGlobalSettings_SetCustomFrameRate((fbxsdk_2013_2.FbxGlobalSettings*)_fbxObject, customFrameRate);
 		}
 
 		public unsafe double GetCustomFrameRate()
 		{
-			return Module1.avy((fbxsdk_2013_2.FbxGlobalSettings*)_fbxObject);
+			return Module1.FbxGlobalSettings_GetCustomFrameRate((fbxsdk_2013_2.FbxGlobalSettings*)_fbxObject);
 		}
 	}
 }

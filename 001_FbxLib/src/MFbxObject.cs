@@ -27,7 +27,7 @@ namespace FbxLib
 			fbxsdk_2013_2.FbxObject* nativeObject = _fbxObject;
 			if (nativeObject != null)
 			{
-				Module1.atx(nativeObject, true);
+				Module1.FbxObject_Destroy(nativeObject, true);
 				// Clearing the pointer makes later Dispose calls do nothing and makes IsValid
 				// report false afterwards.
 				_fbxObject = null;

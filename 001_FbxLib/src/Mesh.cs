@@ -20,7 +20,7 @@ namespace FbxLib
 		/// </summary>
 		public unsafe void BeginPolygon(int material, int texture, int group, [MarshalAs(UnmanagedType.U1)] bool legacy)
 		{
-			Module1.ayc((fbxsdk_2013_2.FbxMesh*)_fbxObject, material, texture, group, legacy);
+			Module1.FbxMesh_BeginPolygon((fbxsdk_2013_2.FbxMesh*)_fbxObject, material, texture, group, legacy);
 		}
 
 		/// <summary>
@@ -29,7 +29,7 @@ namespace FbxLib
 		/// </summary>
 		public unsafe void AddPolygon(int index, int textureUVIndex)
 		{
-			Module1.ayd((fbxsdk_2013_2.FbxMesh*)_fbxObject, index, textureUVIndex);
+			Module1.FbxMesh_AddPolygon((fbxsdk_2013_2.FbxMesh*)_fbxObject, index, textureUVIndex);
 		}
 
 		/// <summary>
@@ -38,7 +38,7 @@ namespace FbxLib
 		/// </summary>
 		public unsafe void EndPolygon()
 		{
-			Module1.aye((fbxsdk_2013_2.FbxMesh*)_fbxObject);
+			Module1.FbxMesh_EndPolygon((fbxsdk_2013_2.FbxMesh*)_fbxObject);
 		}
 
 		public unsafe int GetPolygonCount()
@@ -49,12 +49,12 @@ namespace FbxLib
 
 		public unsafe int GetPolygonGroup(int polygonIndex)
 		{
-			return Module1.ayf((fbxsdk_2013_2.FbxMesh*)_fbxObject, polygonIndex);
+			return Module1.FbxMesh_GetPolygonGroup((fbxsdk_2013_2.FbxMesh*)_fbxObject, polygonIndex);
 		}
 
 		public unsafe int GetPolygonVertexCount()
 		{
-			return Module1.ayg((fbxsdk_2013_2.FbxMesh*)_fbxObject);
+			return Module1.FbxMesh_GetPolygonVertexCount((fbxsdk_2013_2.FbxMesh*)_fbxObject);
 		}
 
 		/// <summary>
@@ -63,12 +63,12 @@ namespace FbxLib
 		/// </summary>
 		public unsafe int GetPolygonVertexIndex(int polygonIndex)
 		{
-			return Module1.ayh((fbxsdk_2013_2.FbxMesh*)_fbxObject, polygonIndex);
+			return Module1.FbxMesh_GetPolygonVertexIndex((fbxsdk_2013_2.FbxMesh*)_fbxObject, polygonIndex);
 		}
 
 		public unsafe int RemovePolygon(int polygonIndex)
 		{
-			return Module1.ayi((fbxsdk_2013_2.FbxMesh*)_fbxObject, polygonIndex);
+			return Module1.FbxMesh_RemovePolygon((fbxsdk_2013_2.FbxMesh*)_fbxObject, polygonIndex);
 		}
 
 		/// <summary>
@@ -77,32 +77,32 @@ namespace FbxLib
 		/// </summary>
 		public unsafe void InitTextureUV(int count, LayerElementType etype)
 		{
-			Module1.ayj((fbxsdk_2013_2.FbxMesh*)_fbxObject, count, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
+			Module1.FbxMesh_InitTextureUV((fbxsdk_2013_2.FbxMesh*)_fbxObject, count, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
 		}
 
 		public unsafe int GetTextureUVCount(LayerElementType etype)
 		{
-			return Module1.ayk((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
+			return Module1.FbxMesh_GetTextureUVCount((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
 		}
 
 		public unsafe int GetUVLayerCount()
 		{
-			return Module1.ayl((fbxsdk_2013_2.FbxMesh*)_fbxObject);
+			return Module1.FbxMesh_GetUVLayerCount((fbxsdk_2013_2.FbxMesh*)_fbxObject);
 		}
 
 		public unsafe void InitMaterialIndices(MappingMode mapping)
 		{
-			Module1.aym((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EMappingMode)mapping);
+			Module1.FbxMesh_InitMaterialIndices((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EMappingMode)mapping);
 		}
 
 		public unsafe void InitTextureIndices(MappingMode mapping, LayerElementType etype)
 		{
-			Module1.ayn((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EMappingMode)mapping, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
+			Module1.FbxMesh_InitTextureIndices((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EMappingMode)mapping, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
 		}
 
 		public unsafe void InitTextureUVIndices(MappingMode mapping, LayerElementType etype)
 		{
-			Module1.ayo((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EMappingMode)mapping, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
+			Module1.FbxMesh_InitTextureUVIndices((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EMappingMode)mapping, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
 		}
 
 		/// <summary>
@@ -111,24 +111,24 @@ namespace FbxLib
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool SplitPoints(LayerElementType etype)
 		{
-			return Module1.ayu((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
+			return Module1.FbxMesh_SplitPoints((fbxsdk_2013_2.FbxMesh*)_fbxObject, (fbxsdk_2013_2.FbxLayerElement.EType)etype);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool GenerateTangentsData(int UVSetLayerIndex, [MarshalAs(UnmanagedType.U1)] bool overwrite)
 		{
-			return Module1.ayv((fbxsdk_2013_2.FbxMesh*)_fbxObject, UVSetLayerIndex, overwrite);
+			return Module1.FbxMesh_GenerateTangentsData((fbxsdk_2013_2.FbxMesh*)_fbxObject, UVSetLayerIndex, overwrite);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool GenerateTangentsDataForAllUVSets([MarshalAs(UnmanagedType.U1)] bool overwrite)
 		{
-			return Module1.ayw((fbxsdk_2013_2.FbxMesh*)_fbxObject, overwrite);
+			return Module1.FbxMesh_GenerateTangentsDataForAllUVSets((fbxsdk_2013_2.FbxMesh*)_fbxObject, overwrite);
 		}
 
 		public unsafe void Reset()
 		{
-			Module1.ayp((fbxsdk_2013_2.FbxMesh*)_fbxObject);
+			Module1.FbxMesh_Reset((fbxsdk_2013_2.FbxMesh*)_fbxObject);
 		}
 
 		/// <summary>
@@ -136,19 +136,19 @@ namespace FbxLib
 		/// </summary>
 		public unsafe void ComputeVertexNormals([MarshalAs(UnmanagedType.U1)] bool CW)
 		{
-			Module1.ayq((fbxsdk_2013_2.FbxMesh*)_fbxObject, CW);
+			Module1.FbxMesh_ComputeVertexNormals((fbxsdk_2013_2.FbxMesh*)_fbxObject, CW);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool CheckIfVertexNormalsCCW()
 		{
-			return Module1.ayr((fbxsdk_2013_2.FbxMesh*)_fbxObject);
+			return Module1.FbxMesh_CheckIfVertexNormalsCCW((fbxsdk_2013_2.FbxMesh*)_fbxObject);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool CheckSamePointTwice()
 		{
-			return Module1.ays((fbxsdk_2013_2.FbxMesh*)_fbxObject);
+			return Module1.FbxMesh_CheckSamePointTwice((fbxsdk_2013_2.FbxMesh*)_fbxObject);
 		}
 
 		/// <summary>
@@ -156,139 +156,139 @@ namespace FbxLib
 		/// </summary>
 		public unsafe int RemoveBadPolygons()
 		{
-			return Module1.ayt((fbxsdk_2013_2.FbxMesh*)_fbxObject);
+			return Module1.FbxMesh_RemoveBadPolygons((fbxsdk_2013_2.FbxMesh*)_fbxObject);
 		}
 
 		public unsafe GeometryElementNormal CreateElementNormal()
 		{
 			// Each call wraps the native pointer in a new managed object, so wrappers for the same
 			// element are not reference-equal.
-			return new GeometryElementNormal((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.awz((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+			return new GeometryElementNormal((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.FbxGeometryBase_CreateElementNormal((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
 		}
 
 		public unsafe GeometryElementNormal GetElementNormal(int index)
 		{
-			return new GeometryElementNormal((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.axb((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+			return new GeometryElementNormal((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.FbxGeometryBase_GetElementNormal((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveElementNormal(GeometryElementNormal geometry)
 		{
 			// Passes the wrapped native pointer, so it must come from this mesh's element.
-			return Module1.axa((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementNormal*)geometry._fbxGeometry);
+			return Module1.FbxGeometryBase_RemoveElementNormal((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementNormal*)geometry._fbxGeometry);
 		}
 
 		public unsafe int GetElementNormalCount()
 		{
-			return Module1.axc((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
+			return Module1.FbxGeometryBase_GetElementNormalCount((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
 		}
 
 
 		public unsafe GeometryElementBinormal CreateElementBinormal()
 		{
-			return new GeometryElementBinormal((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.axd((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+			return new GeometryElementBinormal((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.FbxGeometryBase_CreateElementBinormal((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
 		}
 
 		public unsafe GeometryElementBinormal GetElementBinormal(int index)
 		{
-			return new GeometryElementBinormal((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.axf((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+			return new GeometryElementBinormal((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.FbxGeometryBase_GetElementBinormal((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveElementBinormal(GeometryElementBinormal geometry)
 		{
-			return Module1.axe((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementBinormal*)geometry._fbxGeometry);
+			return Module1.FbxGeometryBase_RemoveElementBinormal((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementBinormal*)geometry._fbxGeometry);
 		}
 
 		public unsafe int GetElementBinormalCount()
 		{
-			return Module1.axg((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
+			return Module1.FbxGeometryBase_GetElementBinormalCount((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
 		}
 
 		public unsafe GeometryElementTangent CreateElementTangent()
 		{
-			return new GeometryElementTangent((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.axh((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+			return new GeometryElementTangent((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.FbxGeometryBase_CreateElementTangent((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
 		}
 
 		public unsafe GeometryElementTangent GetElementTangent(int index)
 		{
-			return new GeometryElementTangent((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.axj((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+			return new GeometryElementTangent((fbxsdk_2013_2.FbxLayerElementVector4*)Module1.FbxGeometryBase_GetElementTangent((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveElementTangent(GeometryElementTangent geometry)
 		{
-			return Module1.axi((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementTangent*)geometry._fbxGeometry);
+			return Module1.FbxGeometryBase_RemoveElementTangent((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementTangent*)geometry._fbxGeometry);
 		}
 
 		public unsafe int GetElementTangentCount()
 		{
-			return Module1.axk((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
+			return Module1.FbxGeometryBase_GetElementTangentCount((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
 		}
 
 		public unsafe GeometryElementMaterial CreateElementMaterial()
 		{
 			// Material and UV wrappers take the native pointer without the cast used for other
 			// elements.
-			return new GeometryElementMaterial(Module1.axl((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+			return new GeometryElementMaterial(Module1.FbxGeometryBase_CreateElementMaterial((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
 		}
 
 		public unsafe GeometryElementMaterial GetElementMaterial(int index)
 		{
-			return new GeometryElementMaterial(Module1.axn((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+			return new GeometryElementMaterial(Module1.FbxGeometryBase_GetElementMaterial((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveElementMaterial(GeometryElementMaterial geometry)
 		{
-			return Module1.axm((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementMaterial*)geometry._fbxMaterial);
+			return Module1.FbxGeometryBase_RemoveElementMaterial((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementMaterial*)geometry._fbxMaterial);
 		}
 
 		public unsafe int GetElementMaterialCount()
 		{
-			return Module1.axo((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
+			return Module1.FbxGeometryBase_GetElementMaterialCount((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
 		}
 
 		public unsafe GeometryElementVertexColor CreateElementVertexColor()
 		{
-			return new GeometryElementVertexColor((fbxsdk_2013_2.FbxLayerElementVertexColor*)Module1.axt((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+			return new GeometryElementVertexColor((fbxsdk_2013_2.FbxLayerElementVertexColor*)Module1.FbxGeometryBase_CreateElementVertexColor((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
 		}
 
 		public unsafe GeometryElementVertexColor GetElementVertexColor(int index)
 		{
-			return new GeometryElementVertexColor((fbxsdk_2013_2.FbxLayerElementVertexColor*)Module1.axv((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+			return new GeometryElementVertexColor((fbxsdk_2013_2.FbxLayerElementVertexColor*)Module1.FbxGeometryBase_GetElementVertexColor((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveElementVertexColor(GeometryElementVertexColor geometry)
 		{
-			return Module1.axu((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementVertexColor*)geometry._fbxGeometry);
+			return Module1.FbxGeometryBase_RemoveElementVertexColor((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementVertexColor*)geometry._fbxGeometry);
 		}
 
 		public unsafe int GetElementVertexColorCount()
 		{
-			return Module1.axw((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
+			return Module1.FbxGeometryBase_GetElementVertexColorCount((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
 		}
 
 		public unsafe GeometryElementPolygonGroup CreateElementPolygonGroup()
 		{
-			return new GeometryElementPolygonGroup((fbxsdk_2013_2.FbxLayerElementPolygonGroup*)Module1.axp((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+			return new GeometryElementPolygonGroup((fbxsdk_2013_2.FbxLayerElementPolygonGroup*)Module1.FbxGeometryBase_CreateElementPolygonGroup((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
 		}
 
 		public unsafe GeometryElementPolygonGroup GetElementPolygonGroup(int index)
 		{
-			return new GeometryElementPolygonGroup((fbxsdk_2013_2.FbxLayerElementPolygonGroup*)Module1.axr((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+			return new GeometryElementPolygonGroup((fbxsdk_2013_2.FbxLayerElementPolygonGroup*)Module1.FbxGeometryBase_GetElementPolygonGroup((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveElementPolygonGroup(GeometryElementPolygonGroup geometry)
 		{
-			return Module1.axq((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementPolygonGroup*)geometry._fbxGeometry);
+			return Module1.FbxGeometryBase_RemoveElementPolygonGroup((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementPolygonGroup*)geometry._fbxGeometry);
 		}
 
 		public unsafe int GetElementPolygonGroupCount()
 		{
-			return Module1.axs((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
+			return Module1.FbxGeometryBase_GetElementPolygonGroupCount((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
 		}
 
 		/// <summary>
@@ -296,18 +296,18 @@ namespace FbxLib
 		/// </summary>
 		public unsafe GeometryElementUV GetElementUV(int index)
 		{
-			return new GeometryElementUV(Module1.axz((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+			return new GeometryElementUV(Module1.FbxGeometryBase_GetElementUV((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveElementUV(GeometryElementUV geometry)
 		{
-			return Module1.axy((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementUV*)geometry._fbxGeometry);
+			return Module1.FbxGeometryBase_RemoveElementUV((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementUV*)geometry._fbxGeometry);
 		}
 
 		public unsafe int GetElementUVCount()
 		{
-			return Module1.aya((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
+			return Module1.FbxGeometryBase_GetElementUVCount((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject);
 		}
 
 		/// <summary>

@@ -27,168 +27,167 @@ public static unsafe class Module1
 	// Objects and strings.
 
 	/// <summary>Destroys an object (MFbxObject.Dispose).</summary>
-	public static void atx(FbxObject* obj, bool recursive)
+	public static void FbxObject_Destroy(FbxObject* obj, bool recursive)
 	{
 		State.Destroy(obj, recursive);
 	}
 
 	/// <summary>The text of a native string.</summary>
-	public static char* atq(FbxString* text)
+	public static char* FbxString_Buffer(FbxString* text)
 	{
 		return text->Buffer();
 	}
 
-	// The arrays of a layer element: GetCount, SetCount, Clear, Resize, AddMultiple.
+	// The arrays of a layer element.
 
-	public static int atb(FbxLayerElementArray* array)
+	public static int FbxLayerElementArray_GetCount(FbxLayerElementArray* array)
 	{
 		return array->mCount;
 	}
 
-	public static void atc(FbxLayerElementArray* array, int count)
+	public static void FbxLayerElementArray_SetCount(FbxLayerElementArray* array, int count)
 	{
 		array->mCount = Math.Max(0, count);
 	}
 
-	public static void atd(FbxLayerElementArray* array)
+	public static void FbxLayerElementArray_Clear(FbxLayerElementArray* array)
 	{
 		array->mCount = 0;
 	}
 
-	public static void ate(FbxLayerElementArray* array, int itemCount)
+	public static void FbxLayerElementArray_Resize(FbxLayerElementArray* array, int itemCount)
 	{
 		array->mCount = Math.Max(0, itemCount);
 	}
 
-	public static void avp(FbxLayerElementArray* array, int itemCount)
+	public static void FbxLayerElementArray_AddMultiple(FbxLayerElementArray* array, int itemCount)
 	{
 		array->mCount += Math.Max(0, itemCount);
 	}
 
 	/// <summary>Destroys a layer element: its mesh no longer has it.</summary>
-	public static void avn(FbxLayerElement* element)
+	public static void FbxLayerElement_Destroy(FbxLayerElement* element)
 	{
 		ElementState found = State.Get<ElementState>(element);
 		if (found != null)
 			found.Mesh.Remove(found);
 	}
 
-	// File texture: relative file name, material use, mapping type, texture use, swap UV,
-	// translation, rotation and scale.
+	// File texture.
 
-	public static char* auu(FbxFileTexture* texture)
+	public static char* FbxFileTexture_GetRelativeFileName(FbxFileTexture* texture)
 	{
 		return State.Text(Texture(texture).RelativeFileName);
 	}
 
-	public static void auv(FbxFileTexture* texture, FbxFileTexture.EMaterialUse materialUse)
+	public static void FbxFileTexture_SetMaterialUse(FbxFileTexture* texture, FbxFileTexture.EMaterialUse materialUse)
 	{
 		Texture(texture).MaterialUse = (int)materialUse;
 	}
 
-	public static FbxFileTexture.EMaterialUse auw(FbxFileTexture* texture)
+	public static FbxFileTexture.EMaterialUse FbxFileTexture_GetMaterialUse(FbxFileTexture* texture)
 	{
 		return (FbxFileTexture.EMaterialUse)Texture(texture).MaterialUse;
 	}
 
-	public static void auz(FbxTexture* texture, FbxTexture.EMappingType mapping)
+	public static void FbxTexture_SetMappingType(FbxTexture* texture, FbxTexture.EMappingType mapping)
 	{
 		Texture(texture).MappingType = (int)mapping;
 	}
 
-	public static FbxTexture.EMappingType ava(FbxTexture* texture)
+	public static FbxTexture.EMappingType FbxTexture_GetMappingType(FbxTexture* texture)
 	{
 		return (FbxTexture.EMappingType)Texture(texture).MappingType;
 	}
 
-	public static void avb(FbxTexture* texture, FbxTexture.ETextureUse textureUse)
+	public static void FbxTexture_SetTextureUse(FbxTexture* texture, FbxTexture.ETextureUse textureUse)
 	{
 		Texture(texture).TextureUse = (int)textureUse;
 	}
 
-	public static FbxTexture.ETextureUse avc(FbxTexture* texture)
+	public static FbxTexture.ETextureUse FbxTexture_GetTextureUse(FbxTexture* texture)
 	{
 		return (FbxTexture.ETextureUse)Texture(texture).TextureUse;
 	}
 
-	public static void aux(FbxTexture* texture, bool swapUV)
+	public static void FbxTexture_SetSwapUV(FbxTexture* texture, bool swapUV)
 	{
 		Texture(texture).SwapUV = swapUV;
 	}
 
-	public static bool auy(FbxTexture* texture)
+	public static bool FbxTexture_GetSwapUV(FbxTexture* texture)
 	{
 		return Texture(texture).SwapUV;
 	}
 
-	public static void avd(FbxTexture* texture, double u, double v)
+	public static void FbxTexture_SetTranslation(FbxTexture* texture, double u, double v)
 	{
 		Texture(texture).Translation = new[] { u, v };
 	}
 
-	public static double ave(FbxTexture* texture)
+	public static double FbxTexture_GetTranslationU(FbxTexture* texture)
 	{
 		return Texture(texture).Translation[0];
 	}
 
-	public static double avf(FbxTexture* texture)
+	public static double FbxTexture_GetTranslationV(FbxTexture* texture)
 	{
 		return Texture(texture).Translation[1];
 	}
 
-	public static void avg(FbxTexture* texture, double u, double v, double w)
+	public static void FbxTexture_SetRotation(FbxTexture* texture, double u, double v, double w)
 	{
 		Texture(texture).Rotation = new[] { u, v, w };
 	}
 
-	public static double avh(FbxTexture* texture)
+	public static double FbxTexture_GetRotationU(FbxTexture* texture)
 	{
 		return Texture(texture).Rotation[0];
 	}
 
-	public static double avi(FbxTexture* texture)
+	public static double FbxTexture_GetRotationV(FbxTexture* texture)
 	{
 		return Texture(texture).Rotation[1];
 	}
 
-	public static double avj(FbxTexture* texture)
+	public static double FbxTexture_GetRotationW(FbxTexture* texture)
 	{
 		return Texture(texture).Rotation[2];
 	}
 
-	public static void avk(FbxTexture* texture, double u, double v)
+	public static void FbxTexture_SetScale(FbxTexture* texture, double u, double v)
 	{
 		Texture(texture).Scale = new[] { u, v };
 	}
 
-	public static double avl(FbxTexture* texture)
+	public static double FbxTexture_GetScaleU(FbxTexture* texture)
 	{
 		return Texture(texture).Scale[0];
 	}
 
-	public static double avm(FbxTexture* texture)
+	public static double FbxTexture_GetScaleV(FbxTexture* texture)
 	{
 		return Texture(texture).Scale[1];
 	}
 
-	// Global settings: time mode and custom frame rate.
+	// Global settings.
 
-	public static void avv(FbxGlobalSettings* settings, FbxTime.EMode timeMode)
+	public static void FbxGlobalSettings_SetTimeMode(FbxGlobalSettings* settings, FbxTime.EMode timeMode)
 	{
 		Settings(settings).TimeMode = (int)timeMode;
 	}
 
-	public static FbxTime.EMode avw(FbxGlobalSettings* settings)
+	public static FbxTime.EMode FbxGlobalSettings_GetTimeMode(FbxGlobalSettings* settings)
 	{
 		return (FbxTime.EMode)Settings(settings).TimeMode;
 	}
 
-	public static void avx(FbxGlobalSettings* settings, double customFrameRate)
+	public static void FbxGlobalSettings_SetCustomFrameRate(FbxGlobalSettings* settings, double customFrameRate)
 	{
 		Settings(settings).CustomFrameRate = customFrameRate;
 	}
 
-	public static double avy(FbxGlobalSettings* settings)
+	public static double FbxGlobalSettings_GetCustomFrameRate(FbxGlobalSettings* settings)
 	{
 		return Settings(settings).CustomFrameRate;
 	}
@@ -196,11 +195,11 @@ public static unsafe class Module1
 	// Mesh polygons.
 
 	/// <summary>
-	/// BeginPolygon: a new polygon in group. A material index counts for a material element mapped
+	/// A new polygon in group. A material index counts for a material element mapped
 	/// by polygon through indices, and in legacy mode a texture index for such a diffuse texture
 	/// element.
 	/// </summary>
-	public static void ayc(FbxMesh* mesh, int material, int texture, int group, bool legacy)
+	public static void FbxMesh_BeginPolygon(FbxMesh* mesh, int material, int texture, int group, bool legacy)
 	{
 		MeshState m = Mesh(mesh);
 		m.Open = new Polygon { Group = group };
@@ -213,10 +212,10 @@ public static unsafe class Module1
 	}
 
 	/// <summary>
-	/// AddPolygon: a vertex on control point index for the open polygon. A UV index counts for the
+	/// A vertex on control point index for the open polygon. A UV index counts for the
 	/// diffuse UV set when it is mapped by polygon vertex through indices.
 	/// </summary>
-	public static void ayd(FbxMesh* mesh, int index, int textureUVIndex)
+	public static void FbxMesh_AddPolygon(FbxMesh* mesh, int index, int textureUVIndex)
 	{
 		MeshState m = Mesh(mesh);
 		if (m.Open == null)
@@ -227,27 +226,26 @@ public static unsafe class Module1
 			m.AddIndex(EType.eUV, EType.eTextureDiffuse, EMappingMode.eByPolygonVertex);
 	}
 
-	/// <summary>EndPolygon.</summary>
-	public static void aye(FbxMesh* mesh)
+	public static void FbxMesh_EndPolygon(FbxMesh* mesh)
 	{
 		Mesh(mesh).Open = null;
 	}
 
-	/// <summary>GetPolygonGroup: -1 out of range.</summary>
-	public static int ayf(FbxMesh* mesh, int polygonIndex)
+	/// <summary>-1 out of range.</summary>
+	public static int FbxMesh_GetPolygonGroup(FbxMesh* mesh, int polygonIndex)
 	{
 		Polygon polygon = State.At(Mesh(mesh).Polygons, polygonIndex);
 		return polygon == null ? -1 : polygon.Group;
 	}
 
-	/// <summary>GetPolygonVertexCount: the vertices of all polygons.</summary>
-	public static int ayg(FbxMesh* mesh)
+	/// <summary>The vertices of all polygons.</summary>
+	public static int FbxMesh_GetPolygonVertexCount(FbxMesh* mesh)
 	{
 		return Mesh(mesh).PolygonVertexCount;
 	}
 
-	/// <summary>GetPolygonVertexIndex: where the polygon's vertices start, -1 out of range.</summary>
-	public static int ayh(FbxMesh* mesh, int polygonIndex)
+	/// <summary>Where the polygon's vertices start, -1 out of range.</summary>
+	public static int FbxMesh_GetPolygonVertexIndex(FbxMesh* mesh, int polygonIndex)
 	{
 		MeshState m = Mesh(mesh);
 		if (State.At(m.Polygons, polygonIndex) == null)
@@ -258,8 +256,8 @@ public static unsafe class Module1
 		return start;
 	}
 
-	/// <summary>RemovePolygon: the index removed, -1 out of range.</summary>
-	public static int ayi(FbxMesh* mesh, int polygonIndex)
+	/// <summary>The index removed, -1 out of range.</summary>
+	public static int FbxMesh_RemovePolygon(FbxMesh* mesh, int polygonIndex)
 	{
 		MeshState m = Mesh(mesh);
 		Polygon polygon = State.At(m.Polygons, polygonIndex);
@@ -272,21 +270,21 @@ public static unsafe class Module1
 		return polygonIndex;
 	}
 
-	/// <summary>InitTextureUV: count UVs in the channel's first UV set, made when missing.</summary>
-	public static void ayj(FbxMesh* mesh, int count, EType etype)
+	/// <summary>Count UVs in the channel's first UV set, made when missing.</summary>
+	public static void FbxMesh_InitTextureUV(FbxMesh* mesh, int count, EType etype)
 	{
 		Mesh(mesh).Find(EType.eUV, etype, true).Element->mDirectArray->mCount = Math.Max(0, count);
 	}
 
-	/// <summary>GetTextureUVCount: the UVs of the channel's first UV set.</summary>
-	public static int ayk(FbxMesh* mesh, EType etype)
+	/// <summary>The UVs of the channel's first UV set.</summary>
+	public static int FbxMesh_GetTextureUVCount(FbxMesh* mesh, EType etype)
 	{
 		ElementState uv = Mesh(mesh).Find(EType.eUV, etype, false);
 		return uv == null ? 0 : uv.Element->mDirectArray->mCount;
 	}
 
-	/// <summary>GetUVLayerCount: the layers that hold a UV set, a channel's n-th set being on layer n.</summary>
-	public static int ayl(FbxMesh* mesh)
+	/// <summary>The layers that hold a UV set, a channel's n-th set being on layer n.</summary>
+	public static int FbxMesh_GetUVLayerCount(FbxMesh* mesh)
 	{
 		MeshState m = Mesh(mesh);
 		int layers = 0;
@@ -295,38 +293,35 @@ public static unsafe class Module1
 		return layers;
 	}
 
-	/// <summary>InitMaterialIndices.</summary>
-	public static void aym(FbxMesh* mesh, EMappingMode mapping)
+	public static void FbxMesh_InitMaterialIndices(FbxMesh* mesh, EMappingMode mapping)
 	{
 		MeshState m = Mesh(mesh);
 		m.IndexBy(m.Find(EType.eMaterial, EType.eMaterial, true), mapping);
 	}
 
-	/// <summary>InitTextureIndices.</summary>
-	public static void ayn(FbxMesh* mesh, EMappingMode mapping, EType etype)
+	public static void FbxMesh_InitTextureIndices(FbxMesh* mesh, EMappingMode mapping, EType etype)
 	{
 		MeshState m = Mesh(mesh);
 		m.IndexBy(m.Find(etype, etype, true), mapping);
 	}
 
-	/// <summary>InitTextureUVIndices.</summary>
-	public static void ayo(FbxMesh* mesh, EMappingMode mapping, EType etype)
+	public static void FbxMesh_InitTextureUVIndices(FbxMesh* mesh, EMappingMode mapping, EType etype)
 	{
 		MeshState m = Mesh(mesh);
 		m.IndexBy(m.Find(EType.eUV, etype, true), mapping);
 	}
 
-	/// <summary>Reset: no polygons, control points or layer elements.</summary>
-	public static void ayp(FbxMesh* mesh)
+	/// <summary>No polygons, control points or layer elements.</summary>
+	public static void FbxMesh_Reset(FbxMesh* mesh)
 	{
 		Mesh(mesh).Reset();
 	}
 
 	/// <summary>
-	/// ComputeVertexNormals: one normal per control point in the first normal element, computed
+	/// One normal per control point in the first normal element, computed
 	/// with the given winding.
 	/// </summary>
-	public static void ayq(FbxMesh* mesh, bool CW)
+	public static void FbxMesh_ComputeVertexNormals(FbxMesh* mesh, bool CW)
 	{
 		MeshState m = Mesh(mesh);
 		ElementState normals = m.Find(EType.eNormal, EType.eNormal, true);
@@ -334,24 +329,24 @@ public static unsafe class Module1
 		normals.Clockwise = CW;
 	}
 
-	/// <summary>CheckIfVertexNormalsCCW: true when the normals were computed counter-clockwise.</summary>
-	public static bool ayr(FbxMesh* mesh)
+	/// <summary>True when the normals were computed counter-clockwise.</summary>
+	public static bool FbxMesh_CheckIfVertexNormalsCCW(FbxMesh* mesh)
 	{
 		ElementState normals = Mesh(mesh).Find(EType.eNormal, EType.eNormal, false);
 		return normals != null && normals.Clockwise == false;
 	}
 
-	/// <summary>CheckSamePointTwice: true when a polygon uses a control point twice.</summary>
-	public static bool ays(FbxMesh* mesh)
+	/// <summary>True when a polygon uses a control point twice.</summary>
+	public static bool FbxMesh_CheckSamePointTwice(FbxMesh* mesh)
 	{
 		return Mesh(mesh).Polygons.Exists(p => p.UsesSamePointTwice());
 	}
 
 	/// <summary>
-	/// RemoveBadPolygons: removes the polygons with fewer than three vertices or a control point
+	/// Removes the polygons with fewer than three vertices or a control point
 	/// used twice, and returns how many went.
 	/// </summary>
-	public static int ayt(FbxMesh* mesh)
+	public static int FbxMesh_RemoveBadPolygons(FbxMesh* mesh)
 	{
 		MeshState m = Mesh(mesh);
 		int removed = m.Polygons.RemoveAll(p => p.Vertices.Count < 3 || p.UsesSamePointTwice());
@@ -360,10 +355,10 @@ public static unsafe class Module1
 	}
 
 	/// <summary>
-	/// SplitPoints: gives every polygon vertex a control point of its own, so the channel's UV sets
+	/// Gives every polygon vertex a control point of its own, so the channel's UV sets
 	/// mapped by polygon vertex become mapped by control point. False for a mesh with no polygons.
 	/// </summary>
-	public static bool ayu(FbxMesh* mesh, EType etype)
+	public static bool FbxMesh_SplitPoints(FbxMesh* mesh, EType etype)
 	{
 		MeshState m = Mesh(mesh);
 		if (m.Polygons.Count == 0)
@@ -384,11 +379,11 @@ public static unsafe class Module1
 	}
 
 	/// <summary>
-	/// GenerateTangentsData: a tangent and a binormal per polygon vertex for the UV set at that
+	/// A tangent and a binormal per polygon vertex for the UV set at that
 	/// index, kept in the tangent and binormal elements of the same index. False when there is no
 	/// such UV set, or when its tangents exist and overwrite is false.
 	/// </summary>
-	public static bool ayv(FbxMesh* mesh, int UVSetLayerIndex, bool overwrite)
+	public static bool FbxMesh_GenerateTangentsData(FbxMesh* mesh, int UVSetLayerIndex, bool overwrite)
 	{
 		MeshState m = Mesh(mesh);
 		if (State.At(m.Find(EType.eUV), UVSetLayerIndex) == null)
@@ -405,17 +400,17 @@ public static unsafe class Module1
 		return true;
 	}
 
-	/// <summary>GenerateTangentsDataForAllUVSets: true when every UV set got its tangents.</summary>
-	public static bool ayw(FbxMesh* mesh, bool overwrite)
+	/// <summary>True when every UV set got its tangents.</summary>
+	public static bool FbxMesh_GenerateTangentsDataForAllUVSets(FbxMesh* mesh, bool overwrite)
 	{
 		int sets = Mesh(mesh).Find(EType.eUV).Count;
 		bool all = sets > 0;
 		for (int i = 0; i < sets; i++)
-			all &= ayv(mesh, i, overwrite);
+			all &= FbxMesh_GenerateTangentsData(mesh, i, overwrite);
 		return all;
 	}
 
-	// Layer elements of a mesh, by kind: create, remove, get by index, count.
+	// Layer elements of a mesh, by kind.
 
 	static FbxLayerElement* Create(FbxGeometryBase* geometry, EType kind)
 	{
@@ -439,38 +434,38 @@ public static unsafe class Module1
 		return Mesh(geometry).Find(kind).Count;
 	}
 
-	public static FbxLayerElementNormal* awz(FbxGeometryBase* geometry) { return (FbxLayerElementNormal*)Create(geometry, EType.eNormal); }
-	public static bool axa(FbxGeometryBase* geometry, FbxLayerElementNormal* element) { return Remove(geometry, EType.eNormal, element); }
-	public static FbxLayerElementNormal* axb(FbxGeometryBase* geometry, int index) { return (FbxLayerElementNormal*)Get(geometry, EType.eNormal, index); }
-	public static int axc(FbxGeometryBase* geometry) { return Count(geometry, EType.eNormal); }
+	public static FbxLayerElementNormal* FbxGeometryBase_CreateElementNormal(FbxGeometryBase* geometry) { return (FbxLayerElementNormal*)Create(geometry, EType.eNormal); }
+	public static bool FbxGeometryBase_RemoveElementNormal(FbxGeometryBase* geometry, FbxLayerElementNormal* element) { return Remove(geometry, EType.eNormal, element); }
+	public static FbxLayerElementNormal* FbxGeometryBase_GetElementNormal(FbxGeometryBase* geometry, int index) { return (FbxLayerElementNormal*)Get(geometry, EType.eNormal, index); }
+	public static int FbxGeometryBase_GetElementNormalCount(FbxGeometryBase* geometry) { return Count(geometry, EType.eNormal); }
 
-	public static FbxLayerElementBinormal* axd(FbxGeometryBase* geometry) { return (FbxLayerElementBinormal*)Create(geometry, EType.eBiNormal); }
-	public static bool axe(FbxGeometryBase* geometry, FbxLayerElementBinormal* element) { return Remove(geometry, EType.eBiNormal, element); }
-	public static FbxLayerElementBinormal* axf(FbxGeometryBase* geometry, int index) { return (FbxLayerElementBinormal*)Get(geometry, EType.eBiNormal, index); }
-	public static int axg(FbxGeometryBase* geometry) { return Count(geometry, EType.eBiNormal); }
+	public static FbxLayerElementBinormal* FbxGeometryBase_CreateElementBinormal(FbxGeometryBase* geometry) { return (FbxLayerElementBinormal*)Create(geometry, EType.eBiNormal); }
+	public static bool FbxGeometryBase_RemoveElementBinormal(FbxGeometryBase* geometry, FbxLayerElementBinormal* element) { return Remove(geometry, EType.eBiNormal, element); }
+	public static FbxLayerElementBinormal* FbxGeometryBase_GetElementBinormal(FbxGeometryBase* geometry, int index) { return (FbxLayerElementBinormal*)Get(geometry, EType.eBiNormal, index); }
+	public static int FbxGeometryBase_GetElementBinormalCount(FbxGeometryBase* geometry) { return Count(geometry, EType.eBiNormal); }
 
-	public static FbxLayerElementTangent* axh(FbxGeometryBase* geometry) { return (FbxLayerElementTangent*)Create(geometry, EType.eTangent); }
-	public static bool axi(FbxGeometryBase* geometry, FbxLayerElementTangent* element) { return Remove(geometry, EType.eTangent, element); }
-	public static FbxLayerElementTangent* axj(FbxGeometryBase* geometry, int index) { return (FbxLayerElementTangent*)Get(geometry, EType.eTangent, index); }
-	public static int axk(FbxGeometryBase* geometry) { return Count(geometry, EType.eTangent); }
+	public static FbxLayerElementTangent* FbxGeometryBase_CreateElementTangent(FbxGeometryBase* geometry) { return (FbxLayerElementTangent*)Create(geometry, EType.eTangent); }
+	public static bool FbxGeometryBase_RemoveElementTangent(FbxGeometryBase* geometry, FbxLayerElementTangent* element) { return Remove(geometry, EType.eTangent, element); }
+	public static FbxLayerElementTangent* FbxGeometryBase_GetElementTangent(FbxGeometryBase* geometry, int index) { return (FbxLayerElementTangent*)Get(geometry, EType.eTangent, index); }
+	public static int FbxGeometryBase_GetElementTangentCount(FbxGeometryBase* geometry) { return Count(geometry, EType.eTangent); }
 
-	public static FbxLayerElementMaterial* axl(FbxGeometryBase* geometry) { return (FbxLayerElementMaterial*)Create(geometry, EType.eMaterial); }
-	public static bool axm(FbxGeometryBase* geometry, FbxLayerElementMaterial* element) { return Remove(geometry, EType.eMaterial, element); }
-	public static FbxLayerElementMaterial* axn(FbxGeometryBase* geometry, int index) { return (FbxLayerElementMaterial*)Get(geometry, EType.eMaterial, index); }
-	public static int axo(FbxGeometryBase* geometry) { return Count(geometry, EType.eMaterial); }
+	public static FbxLayerElementMaterial* FbxGeometryBase_CreateElementMaterial(FbxGeometryBase* geometry) { return (FbxLayerElementMaterial*)Create(geometry, EType.eMaterial); }
+	public static bool FbxGeometryBase_RemoveElementMaterial(FbxGeometryBase* geometry, FbxLayerElementMaterial* element) { return Remove(geometry, EType.eMaterial, element); }
+	public static FbxLayerElementMaterial* FbxGeometryBase_GetElementMaterial(FbxGeometryBase* geometry, int index) { return (FbxLayerElementMaterial*)Get(geometry, EType.eMaterial, index); }
+	public static int FbxGeometryBase_GetElementMaterialCount(FbxGeometryBase* geometry) { return Count(geometry, EType.eMaterial); }
 
-	public static FbxLayerElementPolygonGroup* axp(FbxGeometryBase* geometry) { return (FbxLayerElementPolygonGroup*)Create(geometry, EType.ePolygonGroup); }
-	public static bool axq(FbxGeometryBase* geometry, FbxLayerElementPolygonGroup* element) { return Remove(geometry, EType.ePolygonGroup, element); }
-	public static FbxLayerElementPolygonGroup* axr(FbxGeometryBase* geometry, int index) { return (FbxLayerElementPolygonGroup*)Get(geometry, EType.ePolygonGroup, index); }
-	public static int axs(FbxGeometryBase* geometry) { return Count(geometry, EType.ePolygonGroup); }
+	public static FbxLayerElementPolygonGroup* FbxGeometryBase_CreateElementPolygonGroup(FbxGeometryBase* geometry) { return (FbxLayerElementPolygonGroup*)Create(geometry, EType.ePolygonGroup); }
+	public static bool FbxGeometryBase_RemoveElementPolygonGroup(FbxGeometryBase* geometry, FbxLayerElementPolygonGroup* element) { return Remove(geometry, EType.ePolygonGroup, element); }
+	public static FbxLayerElementPolygonGroup* FbxGeometryBase_GetElementPolygonGroup(FbxGeometryBase* geometry, int index) { return (FbxLayerElementPolygonGroup*)Get(geometry, EType.ePolygonGroup, index); }
+	public static int FbxGeometryBase_GetElementPolygonGroupCount(FbxGeometryBase* geometry) { return Count(geometry, EType.ePolygonGroup); }
 
-	public static FbxLayerElementVertexColor* axt(FbxGeometryBase* geometry) { return (FbxLayerElementVertexColor*)Create(geometry, EType.eVertexColor); }
-	public static bool axu(FbxGeometryBase* geometry, FbxLayerElementVertexColor* element) { return Remove(geometry, EType.eVertexColor, element); }
-	public static FbxLayerElementVertexColor* axv(FbxGeometryBase* geometry, int index) { return (FbxLayerElementVertexColor*)Get(geometry, EType.eVertexColor, index); }
-	public static int axw(FbxGeometryBase* geometry) { return Count(geometry, EType.eVertexColor); }
+	public static FbxLayerElementVertexColor* FbxGeometryBase_CreateElementVertexColor(FbxGeometryBase* geometry) { return (FbxLayerElementVertexColor*)Create(geometry, EType.eVertexColor); }
+	public static bool FbxGeometryBase_RemoveElementVertexColor(FbxGeometryBase* geometry, FbxLayerElementVertexColor* element) { return Remove(geometry, EType.eVertexColor, element); }
+	public static FbxLayerElementVertexColor* FbxGeometryBase_GetElementVertexColor(FbxGeometryBase* geometry, int index) { return (FbxLayerElementVertexColor*)Get(geometry, EType.eVertexColor, index); }
+	public static int FbxGeometryBase_GetElementVertexColorCount(FbxGeometryBase* geometry) { return Count(geometry, EType.eVertexColor); }
 
-	/// <summary>UV sets of every channel together: remove, get by index, count.</summary>
-	public static bool axy(FbxGeometryBase* geometry, FbxLayerElementUV* element) { return Remove(geometry, EType.eUV, element); }
-	public static FbxLayerElementUV* axz(FbxGeometryBase* geometry, int index) { return (FbxLayerElementUV*)Get(geometry, EType.eUV, index); }
-	public static int aya(FbxGeometryBase* geometry) { return Count(geometry, EType.eUV); }
+	/// <summary>UV sets of every channel together.</summary>
+	public static bool FbxGeometryBase_RemoveElementUV(FbxGeometryBase* geometry, FbxLayerElementUV* element) { return Remove(geometry, EType.eUV, element); }
+	public static FbxLayerElementUV* FbxGeometryBase_GetElementUV(FbxGeometryBase* geometry, int index) { return (FbxLayerElementUV*)Get(geometry, EType.eUV, index); }
+	public static int FbxGeometryBase_GetElementUVCount(FbxGeometryBase* geometry) { return Count(geometry, EType.eUV); }
 }
