@@ -20,31 +20,28 @@ namespace FbxLib
 
 		unsafe private void ReleaseNative()
 		{
-			fbxsdk_2013_2.FbxLayerElementVector4* ptr;
-			ptr = this._fbxGeometry;
+			fbxsdk_2013_2.FbxLayerElementVector4* ptr = this._fbxGeometry;
 			// A null pointer is skipped, so a wrapper built over null can be disposed without any
 			// native call.
-			if (ptr != default(fbxsdk_2013_2.FbxLayerElementVector4*))
+			if (ptr != null)
 			{
-				Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				Module1.FbxLayerElement_Destroy((fbxsdk_2013_2.FbxLayerElement*)ptr);
 				this._fbxGeometry = null;
 			}
 		}
 
 		public unsafe void SetMappingMode(MappingMode mapping)
 		{
-			// The enum is written as its raw int into the native field, so MappingMode's numbering
+			// The enum is cast by its number to the native field's type, so MappingMode's numbering
 			// must match the native mapping mode values one for one.
-			var __ptr = (int*)(&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mMappingMode);
-			*__ptr = (int)mapping;
+			((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mMappingMode = (fbxsdk_2013_2.FbxLayerElement.EMappingMode)mapping;
 		}
 
 		public unsafe void SetReferenceMode(ReferenceMode referenceMode)
 		{
-			// The enum is written as its raw int into the native field, so ReferenceMode's
+			// The enum is cast by its number to the native field's type, so ReferenceMode's
 			// numbering must match the native reference mode values one for one.
-			var __ptr = (int*)(&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mReferenceMode);
-			*__ptr = (int)referenceMode;
+			((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mReferenceMode = (fbxsdk_2013_2.FbxLayerElement.EReferenceMode)referenceMode;
 		}
 
 		public unsafe MappingMode GetMappingMode()
@@ -65,7 +62,7 @@ namespace FbxLib
 		{
 			// The description is copied into a new managed string, so later changes to the native
 			// name do not show in a string already returned.
-			return new string(Module1.FbxString_Buffer((&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription)));
+			return new string(Module1.FbxString_Buffer(&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription));
 		}
 
 		public unsafe int Direct_GetCount()
@@ -158,25 +155,22 @@ namespace FbxLib
 
 		unsafe private void ReleaseNative()
 		{
-			fbxsdk_2013_2.FbxLayerElementMaterial* ptr;
-			ptr = this._fbxMaterial;
-			if (ptr != default(fbxsdk_2013_2.FbxLayerElementMaterial*))
+			fbxsdk_2013_2.FbxLayerElementMaterial* ptr = this._fbxMaterial;
+			if (ptr != null)
 			{
-				Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				Module1.FbxLayerElement_Destroy((fbxsdk_2013_2.FbxLayerElement*)ptr);
 				this._fbxMaterial = null;
 			}
 		}
 
 		public unsafe void SetMappingMode(MappingMode mapping)
 		{
-			var __ptr = (int*)(&((fbxsdk_2013_2.FbxLayerElement*)_fbxMaterial)->mMappingMode);
-			*__ptr = (int)mapping;
+			((fbxsdk_2013_2.FbxLayerElement*)_fbxMaterial)->mMappingMode = (fbxsdk_2013_2.FbxLayerElement.EMappingMode)mapping;
 		}
 
 		public unsafe void SetReferenceMode(ReferenceMode referenceMode)
 		{
-			var __ptr = (int*)(&((fbxsdk_2013_2.FbxLayerElement*)_fbxMaterial)->mReferenceMode);
-			*__ptr = (int)referenceMode;
+			((fbxsdk_2013_2.FbxLayerElement*)_fbxMaterial)->mReferenceMode = (fbxsdk_2013_2.FbxLayerElement.EReferenceMode)referenceMode;
 		}
 
 		public unsafe MappingMode GetMappingMode()
@@ -196,11 +190,10 @@ namespace FbxLib
 		{
 			if (disposing)
 			{
-				fbxsdk_2013_2.FbxLayerElementMaterial* ptr;
-				ptr = this._fbxMaterial;
-				if (ptr != default(fbxsdk_2013_2.FbxLayerElementMaterial*))
+				fbxsdk_2013_2.FbxLayerElementMaterial* ptr = this._fbxMaterial;
+				if (ptr != null)
 				{
-					Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+					Module1.FbxLayerElement_Destroy((fbxsdk_2013_2.FbxLayerElement*)ptr);
 					this._fbxMaterial = null;
 				}
 			}
@@ -228,25 +221,22 @@ namespace FbxLib
 
 		unsafe private void ReleaseNative()
 		{
-			fbxsdk_2013_2.FbxLayerElementPolygonGroup* ptr;
-			ptr = this._fbxGeometry;
-			if (ptr != default(fbxsdk_2013_2.FbxLayerElementPolygonGroup*))
+			fbxsdk_2013_2.FbxLayerElementPolygonGroup* ptr = this._fbxGeometry;
+			if (ptr != null)
 			{
-				Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				Module1.FbxLayerElement_Destroy((fbxsdk_2013_2.FbxLayerElement*)ptr);
 				this._fbxGeometry = null;
 			}
 		}
 
 		public unsafe void SetMappingMode(MappingMode mapping)
 		{
-			var __ptr = (int*)(&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mMappingMode);
-			*__ptr = (int)mapping;
+			((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mMappingMode = (fbxsdk_2013_2.FbxLayerElement.EMappingMode)mapping;
 		}
 
 		public unsafe void SetReferenceMode(ReferenceMode referenceMode)
 		{
-			var __ptr = (int*)(&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mReferenceMode);
-			*__ptr = (int)referenceMode;
+			((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mReferenceMode = (fbxsdk_2013_2.FbxLayerElement.EReferenceMode)referenceMode;
 		}
 
 		public unsafe MappingMode GetMappingMode()
@@ -261,7 +251,7 @@ namespace FbxLib
 
 		public unsafe string GetName()
 		{
-			return new string(Module1.FbxString_Buffer((&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription)));
+			return new string(Module1.FbxString_Buffer(&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription));
 		}
 
 		public unsafe int GetCount()
@@ -296,11 +286,10 @@ namespace FbxLib
 		{
 			if (disposing)
 			{
-				fbxsdk_2013_2.FbxLayerElementPolygonGroup* ptr;
-				ptr = this._fbxGeometry;
-				if (ptr != default(fbxsdk_2013_2.FbxLayerElementPolygonGroup*))
+				fbxsdk_2013_2.FbxLayerElementPolygonGroup* ptr = this._fbxGeometry;
+				if (ptr != null)
 				{
-					Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+					Module1.FbxLayerElement_Destroy((fbxsdk_2013_2.FbxLayerElement*)ptr);
 					this._fbxGeometry = null;
 				}
 			}
@@ -327,25 +316,22 @@ namespace FbxLib
 
 		unsafe private void ReleaseNative()
 		{
-			fbxsdk_2013_2.FbxLayerElementUV* ptr;
-			ptr = this._fbxGeometry;
-			if (ptr != default(fbxsdk_2013_2.FbxLayerElementUV*))
+			fbxsdk_2013_2.FbxLayerElementUV* ptr = this._fbxGeometry;
+			if (ptr != null)
 			{
-				Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				Module1.FbxLayerElement_Destroy((fbxsdk_2013_2.FbxLayerElement*)ptr);
 				this._fbxGeometry = null;
 			}
 		}
 
 		public unsafe void SetMappingMode(MappingMode mapping)
 		{
-			var __ptr = (int*)(&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mMappingMode);
-			*__ptr = (int)mapping;
+			((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mMappingMode = (fbxsdk_2013_2.FbxLayerElement.EMappingMode)mapping;
 		}
 
 		public unsafe void SetReferenceMode(ReferenceMode referenceMode)
 		{
-			var __ptr = (int*)(&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mReferenceMode);
-			*__ptr = (int)referenceMode;
+			((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mReferenceMode = (fbxsdk_2013_2.FbxLayerElement.EReferenceMode)referenceMode;
 		}
 
 		public unsafe MappingMode GetMappingMode()
@@ -360,7 +346,7 @@ namespace FbxLib
 
 		public unsafe string GetName()
 		{
-			return new string(Module1.FbxString_Buffer((&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription)));
+			return new string(Module1.FbxString_Buffer(&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription));
 		}
 
 		public unsafe int Direct_GetCount()
@@ -420,11 +406,10 @@ namespace FbxLib
 		{
 			if (disposing)
 			{
-				fbxsdk_2013_2.FbxLayerElementUV* ptr;
-				ptr = this._fbxGeometry;
-				if (ptr != default(fbxsdk_2013_2.FbxLayerElementUV*))
+				fbxsdk_2013_2.FbxLayerElementUV* ptr = this._fbxGeometry;
+				if (ptr != null)
 				{
-					Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+					Module1.FbxLayerElement_Destroy((fbxsdk_2013_2.FbxLayerElement*)ptr);
 					this._fbxGeometry = null;
 				}
 			}
@@ -451,25 +436,22 @@ namespace FbxLib
 
 		unsafe private void ReleaseNative()
 		{
-			fbxsdk_2013_2.FbxLayerElementVertexColor* ptr;
-			ptr = this._fbxGeometry;
-			if (ptr != default(fbxsdk_2013_2.FbxLayerElementVertexColor*))
+			fbxsdk_2013_2.FbxLayerElementVertexColor* ptr = this._fbxGeometry;
+			if (ptr != null)
 			{
-				Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+				Module1.FbxLayerElement_Destroy((fbxsdk_2013_2.FbxLayerElement*)ptr);
 				this._fbxGeometry = null;
 			}
 		}
 
 		public unsafe void SetMappingMode(MappingMode mapping)
 		{
-			var __ptr = (int*)(&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mMappingMode);
-			*__ptr = (int)mapping;
+			((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mMappingMode = (fbxsdk_2013_2.FbxLayerElement.EMappingMode)mapping;
 		}
 
 		public unsafe void SetReferenceMode(ReferenceMode referenceMode)
 		{
-			var __ptr = (int*)(&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mReferenceMode);
-			*__ptr = (int)referenceMode;
+			((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mReferenceMode = (fbxsdk_2013_2.FbxLayerElement.EReferenceMode)referenceMode;
 		}
 
 		public unsafe MappingMode GetMappingMode()
@@ -484,7 +466,7 @@ namespace FbxLib
 		
 		public unsafe string GetName()
 		{
-			return new string(Module1.FbxString_Buffer((&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription)));
+			return new string(Module1.FbxString_Buffer(&((fbxsdk_2013_2.FbxLayerElement*)_fbxGeometry)->mDescription));
 		}
 		
 		public unsafe int Direct_GetCount()
@@ -544,11 +526,10 @@ namespace FbxLib
 		{
 			if (disposing)
 			{
-				fbxsdk_2013_2.FbxLayerElementVertexColor* ptr;
-				ptr = this._fbxGeometry;
-				if (ptr != default(fbxsdk_2013_2.FbxLayerElementVertexColor*))
+				fbxsdk_2013_2.FbxLayerElementVertexColor* ptr = this._fbxGeometry;
+				if (ptr != null)
 				{
-					Module1.FbxLayerElement_Destroy(((fbxsdk_2013_2.FbxLayerElement*)ptr));
+					Module1.FbxLayerElement_Destroy((fbxsdk_2013_2.FbxLayerElement*)ptr);
 					this._fbxGeometry = null;
 				}
 			}

@@ -228,8 +228,8 @@ namespace FbxLib
 
 		public unsafe GeometryElementMaterial CreateElementMaterial()
 		{
-			// Material and UV wrappers take the native pointer without the cast used for other
-			// elements.
+			// Only the normal, binormal and tangent wrappers take their native pointer cast to a
+			// vector4 element; the others take it as it is.
 			return new GeometryElementMaterial(Module1.FbxGeometryBase_CreateElementMaterial((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
 		}
 
@@ -241,7 +241,7 @@ namespace FbxLib
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveElementMaterial(GeometryElementMaterial geometry)
 		{
-			return Module1.FbxGeometryBase_RemoveElementMaterial((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementMaterial*)geometry._fbxMaterial);
+			return Module1.FbxGeometryBase_RemoveElementMaterial((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, geometry._fbxMaterial);
 		}
 
 		public unsafe int GetElementMaterialCount()
@@ -251,18 +251,18 @@ namespace FbxLib
 
 		public unsafe GeometryElementVertexColor CreateElementVertexColor()
 		{
-			return new GeometryElementVertexColor((fbxsdk_2013_2.FbxLayerElementVertexColor*)Module1.FbxGeometryBase_CreateElementVertexColor((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+			return new GeometryElementVertexColor(Module1.FbxGeometryBase_CreateElementVertexColor((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
 		}
 
 		public unsafe GeometryElementVertexColor GetElementVertexColor(int index)
 		{
-			return new GeometryElementVertexColor((fbxsdk_2013_2.FbxLayerElementVertexColor*)Module1.FbxGeometryBase_GetElementVertexColor((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+			return new GeometryElementVertexColor(Module1.FbxGeometryBase_GetElementVertexColor((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveElementVertexColor(GeometryElementVertexColor geometry)
 		{
-			return Module1.FbxGeometryBase_RemoveElementVertexColor((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementVertexColor*)geometry._fbxGeometry);
+			return Module1.FbxGeometryBase_RemoveElementVertexColor((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, geometry._fbxGeometry);
 		}
 
 		public unsafe int GetElementVertexColorCount()
@@ -272,18 +272,18 @@ namespace FbxLib
 
 		public unsafe GeometryElementPolygonGroup CreateElementPolygonGroup()
 		{
-			return new GeometryElementPolygonGroup((fbxsdk_2013_2.FbxLayerElementPolygonGroup*)Module1.FbxGeometryBase_CreateElementPolygonGroup((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
+			return new GeometryElementPolygonGroup(Module1.FbxGeometryBase_CreateElementPolygonGroup((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject));
 		}
 
 		public unsafe GeometryElementPolygonGroup GetElementPolygonGroup(int index)
 		{
-			return new GeometryElementPolygonGroup((fbxsdk_2013_2.FbxLayerElementPolygonGroup*)Module1.FbxGeometryBase_GetElementPolygonGroup((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
+			return new GeometryElementPolygonGroup(Module1.FbxGeometryBase_GetElementPolygonGroup((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, index));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveElementPolygonGroup(GeometryElementPolygonGroup geometry)
 		{
-			return Module1.FbxGeometryBase_RemoveElementPolygonGroup((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementPolygonGroup*)geometry._fbxGeometry);
+			return Module1.FbxGeometryBase_RemoveElementPolygonGroup((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, geometry._fbxGeometry);
 		}
 
 		public unsafe int GetElementPolygonGroupCount()
@@ -302,7 +302,7 @@ namespace FbxLib
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool RemoveElementUV(GeometryElementUV geometry)
 		{
-			return Module1.FbxGeometryBase_RemoveElementUV((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, (fbxsdk_2013_2.FbxLayerElementUV*)geometry._fbxGeometry);
+			return Module1.FbxGeometryBase_RemoveElementUV((fbxsdk_2013_2.FbxGeometryBase*)_fbxObject, geometry._fbxGeometry);
 		}
 
 		public unsafe int GetElementUVCount()
