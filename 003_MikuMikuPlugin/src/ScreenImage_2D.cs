@@ -24,28 +24,28 @@ namespace MikuMikuPlugin
         {
             add
             {
-                EventHandler eventhandler;
-                EventHandler eventhandler2 = changeImage;
+                EventHandler snapshot;
+                EventHandler current = changeImage;
                 do
                 {
-                    eventhandler = eventhandler2;
-                    EventHandler value2 = (EventHandler)System.Delegate.Combine(eventhandler, value);
-                    eventhandler2 = System.Threading.Interlocked.CompareExchange(ref changeImage, value2, eventhandler);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler)System.Delegate.Combine(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref changeImage, updated, snapshot);
                 }
-                while ((object)eventhandler2 != (object)eventhandler);
+                while ((object)current != (object)snapshot);
             }
 
             remove
             {
-                EventHandler eventhandler;
-                EventHandler eventhandler2 = changeImage;
+                EventHandler snapshot;
+                EventHandler current = changeImage;
                 do
                 {
-                    eventhandler = eventhandler2;
-                    EventHandler value2 = (EventHandler)System.Delegate.Remove(eventhandler, value);
-                    eventhandler2 = System.Threading.Interlocked.CompareExchange(ref changeImage, value2, eventhandler);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler)System.Delegate.Remove(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref changeImage, updated, snapshot);
                 }
-                while ((object)eventhandler2 != (object)eventhandler);
+                while ((object)current != (object)snapshot);
             }
         }
         #endregion

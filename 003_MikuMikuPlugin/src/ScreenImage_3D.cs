@@ -20,28 +20,28 @@ namespace MikuMikuPlugin
         {
             add
             {
-                EventHandler eventhandler;
-                EventHandler eventhandler2 = imageChanged;
+                EventHandler snapshot;
+                EventHandler current = imageChanged;
                 do
                 {
-                    eventhandler = eventhandler2;
-                    EventHandler value2 = (EventHandler)System.Delegate.Combine(eventhandler, value);
-                    eventhandler2 = System.Threading.Interlocked.CompareExchange(ref imageChanged, value2, eventhandler);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler)System.Delegate.Combine(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref imageChanged, updated, snapshot);
                 }
-                while ((object)eventhandler2 != (object)eventhandler);
+                while ((object)current != (object)snapshot);
             }
 
             remove
             {
-                EventHandler eventhandler;
-                EventHandler eventhandler2 = imageChanged;
+                EventHandler snapshot;
+                EventHandler current = imageChanged;
                 do
                 {
-                    eventhandler = eventhandler2;
-                    EventHandler value2 = (EventHandler)System.Delegate.Remove(eventhandler, value);
-                    eventhandler2 = System.Threading.Interlocked.CompareExchange(ref imageChanged, value2, eventhandler);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler)System.Delegate.Remove(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref imageChanged, updated, snapshot);
                 }
-                while ((object)eventhandler2 != (object)eventhandler);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -49,28 +49,28 @@ namespace MikuMikuPlugin
         {
             add
             {
-                EventHandler eventhandler;
-                EventHandler eventhandler2 = sizeChanged;
+                EventHandler snapshot;
+                EventHandler current = sizeChanged;
                 do
                 {
-                    eventhandler = eventhandler2;
-                    EventHandler value2 = (EventHandler)System.Delegate.Combine(eventhandler, value);
-                    eventhandler2 = System.Threading.Interlocked.CompareExchange(ref sizeChanged, value2, eventhandler);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler)System.Delegate.Combine(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sizeChanged, updated, snapshot);
                 }
-                while ((object)eventhandler2 != (object)eventhandler);
+                while ((object)current != (object)snapshot);
             }
 
             remove
             {
-                EventHandler eventhandler;
-                EventHandler eventhandler2 = sizeChanged;
+                EventHandler snapshot;
+                EventHandler current = sizeChanged;
                 do
                 {
-                    eventhandler = eventhandler2;
-                    EventHandler value2 = (EventHandler)System.Delegate.Remove(eventhandler, value);
-                    eventhandler2 = System.Threading.Interlocked.CompareExchange(ref sizeChanged, value2, eventhandler);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler)System.Delegate.Remove(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref sizeChanged, updated, snapshot);
                 }
-                while ((object)eventhandler2 != (object)eventhandler);
+                while ((object)current != (object)snapshot);
             }
         }
         #endregion

@@ -30,35 +30,35 @@ namespace MikuMikuPlugin
         {
             add
             {
-                System.Windows.Forms.MouseEventHandler mousedown;
-                System.Windows.Forms.MouseEventHandler mousedown2 = mouseDown;
+                System.Windows.Forms.MouseEventHandler snapshot;
+                System.Windows.Forms.MouseEventHandler current = mouseDown;
                 // Combine builds a new delegate from the snapshot. CompareExchange stores it only
                 // if the field still holds that snapshot. If another thread changed the field in
                 // between, the loop retries with the fresh value, so no concurrent subscription is
                 // lost.
                 do
                 {
-                    mousedown = mousedown2;
-                    System.Windows.Forms.MouseEventHandler value2 = (System.Windows.Forms.MouseEventHandler)System.Delegate.Combine(mousedown, value);
-                    mousedown2 = System.Threading.Interlocked.CompareExchange(ref mouseDown, value2, mousedown);
+                    snapshot = current;
+                    System.Windows.Forms.MouseEventHandler updated = (System.Windows.Forms.MouseEventHandler)System.Delegate.Combine(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseDown, updated, snapshot);
                 }
-                while ((object)mousedown2 != (object)mousedown);
+                while ((object)current != (object)snapshot);
             }
 
             remove
             {
-                System.Windows.Forms.MouseEventHandler mousedown;
-                System.Windows.Forms.MouseEventHandler mousedown2 = mouseDown;
+                System.Windows.Forms.MouseEventHandler snapshot;
+                System.Windows.Forms.MouseEventHandler current = mouseDown;
                 // This is the same retry loop using Delegate.Remove. Removing a handler that was
                 // never added leaves the list unchanged, and removing the last handler sets the
                 // field to null.
                 do
                 {
-                    mousedown = mousedown2;
-                    System.Windows.Forms.MouseEventHandler value2 = (System.Windows.Forms.MouseEventHandler)System.Delegate.Remove(mousedown, value);
-                    mousedown2 = System.Threading.Interlocked.CompareExchange(ref mouseDown, value2, mousedown);
+                    snapshot = current;
+                    System.Windows.Forms.MouseEventHandler updated = (System.Windows.Forms.MouseEventHandler)System.Delegate.Remove(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseDown, updated, snapshot);
                 }
-                while ((object)mousedown2 != (object)mousedown);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -69,28 +69,28 @@ namespace MikuMikuPlugin
         {
             add
             {
-                System.Windows.Forms.MouseEventHandler mousedown;
-                System.Windows.Forms.MouseEventHandler mousedown2 = mouseUp;
+                System.Windows.Forms.MouseEventHandler snapshot;
+                System.Windows.Forms.MouseEventHandler current = mouseUp;
                 do
                 {
-                    mousedown = mousedown2;
-                    System.Windows.Forms.MouseEventHandler value2 = (System.Windows.Forms.MouseEventHandler)System.Delegate.Combine(mousedown, value);
-                    mousedown2 = System.Threading.Interlocked.CompareExchange(ref mouseUp, value2, mousedown);
+                    snapshot = current;
+                    System.Windows.Forms.MouseEventHandler updated = (System.Windows.Forms.MouseEventHandler)System.Delegate.Combine(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseUp, updated, snapshot);
                 }
-                while ((object)mousedown2 != (object)mousedown);
+                while ((object)current != (object)snapshot);
             }
 
             remove
             {
-                System.Windows.Forms.MouseEventHandler mousedown;
-                System.Windows.Forms.MouseEventHandler mousedown2 = mouseUp;
+                System.Windows.Forms.MouseEventHandler snapshot;
+                System.Windows.Forms.MouseEventHandler current = mouseUp;
                 do
                 {
-                    mousedown = mousedown2;
-                    System.Windows.Forms.MouseEventHandler value2 = (System.Windows.Forms.MouseEventHandler)System.Delegate.Remove(mousedown, value);
-                    mousedown2 = System.Threading.Interlocked.CompareExchange(ref mouseUp, value2, mousedown);
+                    snapshot = current;
+                    System.Windows.Forms.MouseEventHandler updated = (System.Windows.Forms.MouseEventHandler)System.Delegate.Remove(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseUp, updated, snapshot);
                 }
-                while ((object)mousedown2 != (object)mousedown);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -102,28 +102,28 @@ namespace MikuMikuPlugin
         {
             add
             {
-                System.Windows.Forms.MouseEventHandler mousedown;
-                System.Windows.Forms.MouseEventHandler mousedown2 = mouseEnter;
+                System.Windows.Forms.MouseEventHandler snapshot;
+                System.Windows.Forms.MouseEventHandler current = mouseEnter;
                 do
                 {
-                    mousedown = mousedown2;
-                    System.Windows.Forms.MouseEventHandler value2 = (System.Windows.Forms.MouseEventHandler)System.Delegate.Combine(mousedown, value);
-                    mousedown2 = System.Threading.Interlocked.CompareExchange(ref mouseEnter, value2, mousedown);
+                    snapshot = current;
+                    System.Windows.Forms.MouseEventHandler updated = (System.Windows.Forms.MouseEventHandler)System.Delegate.Combine(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseEnter, updated, snapshot);
                 }
-                while ((object)mousedown2 != (object)mousedown);
+                while ((object)current != (object)snapshot);
             }
 
             remove
             {
-                System.Windows.Forms.MouseEventHandler mousedown;
-                System.Windows.Forms.MouseEventHandler mousedown2 = mouseEnter;
+                System.Windows.Forms.MouseEventHandler snapshot;
+                System.Windows.Forms.MouseEventHandler current = mouseEnter;
                 do
                 {
-                    mousedown = mousedown2;
-                    System.Windows.Forms.MouseEventHandler value2 = (System.Windows.Forms.MouseEventHandler)System.Delegate.Remove(mousedown, value);
-                    mousedown2 = System.Threading.Interlocked.CompareExchange(ref mouseEnter, value2, mousedown);
+                    snapshot = current;
+                    System.Windows.Forms.MouseEventHandler updated = (System.Windows.Forms.MouseEventHandler)System.Delegate.Remove(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseEnter, updated, snapshot);
                 }
-                while ((object)mousedown2 != (object)mousedown);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -135,28 +135,28 @@ namespace MikuMikuPlugin
         {
             add
             {
-                System.Windows.Forms.MouseEventHandler mousedown;
-                System.Windows.Forms.MouseEventHandler mousedown2 = mouseLeave;
+                System.Windows.Forms.MouseEventHandler snapshot;
+                System.Windows.Forms.MouseEventHandler current = mouseLeave;
                 do
                 {
-                    mousedown = mousedown2;
-                    System.Windows.Forms.MouseEventHandler value2 = (System.Windows.Forms.MouseEventHandler)System.Delegate.Combine(mousedown, value);
-                    mousedown2 = System.Threading.Interlocked.CompareExchange(ref mouseLeave, value2, mousedown);
+                    snapshot = current;
+                    System.Windows.Forms.MouseEventHandler updated = (System.Windows.Forms.MouseEventHandler)System.Delegate.Combine(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseLeave, updated, snapshot);
                 }
-                while ((object)mousedown2 != (object)mousedown);
+                while ((object)current != (object)snapshot);
             }
 
             remove
             {
-                System.Windows.Forms.MouseEventHandler mousedown;
-                System.Windows.Forms.MouseEventHandler mousedown2 = mouseLeave;
+                System.Windows.Forms.MouseEventHandler snapshot;
+                System.Windows.Forms.MouseEventHandler current = mouseLeave;
                 do
                 {
-                    mousedown = mousedown2;
-                    System.Windows.Forms.MouseEventHandler value2 = (System.Windows.Forms.MouseEventHandler)System.Delegate.Remove(mousedown, value);
-                    mousedown2 = System.Threading.Interlocked.CompareExchange(ref mouseLeave, value2, mousedown);
+                    snapshot = current;
+                    System.Windows.Forms.MouseEventHandler updated = (System.Windows.Forms.MouseEventHandler)System.Delegate.Remove(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseLeave, updated, snapshot);
                 }
-                while ((object)mousedown2 != (object)mousedown);
+                while ((object)current != (object)snapshot);
             }
         }
 
@@ -168,28 +168,28 @@ namespace MikuMikuPlugin
         {
             add
             {
-                System.Windows.Forms.MouseEventHandler mousedown;
-                System.Windows.Forms.MouseEventHandler mousedown2 = mouseMove;
+                System.Windows.Forms.MouseEventHandler snapshot;
+                System.Windows.Forms.MouseEventHandler current = mouseMove;
                 do
                 {
-                    mousedown = mousedown2;
-                    System.Windows.Forms.MouseEventHandler value2 = (System.Windows.Forms.MouseEventHandler)System.Delegate.Combine(mousedown, value);
-                    mousedown2 = System.Threading.Interlocked.CompareExchange(ref mouseMove, value2, mousedown);
+                    snapshot = current;
+                    System.Windows.Forms.MouseEventHandler updated = (System.Windows.Forms.MouseEventHandler)System.Delegate.Combine(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseMove, updated, snapshot);
                 }
-                while ((object)mousedown2 != (object)mousedown);
+                while ((object)current != (object)snapshot);
             }
 
             remove
             {
-                System.Windows.Forms.MouseEventHandler mousedown;
-                System.Windows.Forms.MouseEventHandler mousedown2 = mouseMove;
+                System.Windows.Forms.MouseEventHandler snapshot;
+                System.Windows.Forms.MouseEventHandler current = mouseMove;
                 do
                 {
-                    mousedown = mousedown2;
-                    System.Windows.Forms.MouseEventHandler value2 = (System.Windows.Forms.MouseEventHandler)System.Delegate.Remove(mousedown, value);
-                    mousedown2 = System.Threading.Interlocked.CompareExchange(ref mouseMove, value2, mousedown);
+                    snapshot = current;
+                    System.Windows.Forms.MouseEventHandler updated = (System.Windows.Forms.MouseEventHandler)System.Delegate.Remove(snapshot, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseMove, updated, snapshot);
                 }
-                while ((object)mousedown2 != (object)mousedown);
+                while ((object)current != (object)snapshot);
             }
         }
         #endregion
