@@ -29,13 +29,13 @@ namespace FbxLib
 			return _fbxIOPluginRegistory != o._fbxIOPluginRegistory;
 		}
 
-		public bool ReaderIsFBX(int o)
+		public bool ReaderIsFBX(int format)
 		{
-			return ComImportLib.ReaderIsFBX(_fbxIOPluginRegistory, o);
+			return ComImportLib.ReaderIsFBX(_fbxIOPluginRegistory, format);
 		}
-		public bool WriterIsFBX(int o)
+		public bool WriterIsFBX(int format)
 		{
-			return ComImportLib.WriterIsFBX(_fbxIOPluginRegistory, o);
+			return ComImportLib.WriterIsFBX(_fbxIOPluginRegistory, format);
 		}
 		public int GetReaderFormatCount()
 		{
@@ -56,25 +56,25 @@ namespace FbxLib
 		}
 
 		/// <summary>
-		/// Index o goes to the native call unchecked; the native text is returned as a new managed
-		/// string.
+		/// The format index goes to the native call unchecked; the native text is returned as a new
+		/// managed string.
 		/// </summary>
-		public string GetReaderFormatDescription(int o)
+		public string GetReaderFormatDescription(int format)
 		{
-			return new string(ComImportLib.GetReaderFormatDescription(_fbxIOPluginRegistory, o));
+			return new string(ComImportLib.GetReaderFormatDescription(_fbxIOPluginRegistory, format));
 		}
-		public string GetWriterFormatDescription(int o)
+		public string GetWriterFormatDescription(int format)
 		{
-			return new string(ComImportLib.GetWriterFormatDescription(_fbxIOPluginRegistory, o));
+			return new string(ComImportLib.GetWriterFormatDescription(_fbxIOPluginRegistory, format));
 		}
 
-		public string GetReaderFormatExtension(int o)
+		public string GetReaderFormatExtension(int format)
 		{
-			return new string(ComImportLib.GetReaderFormatExtension(_fbxIOPluginRegistory, o));
+			return new string(ComImportLib.GetReaderFormatExtension(_fbxIOPluginRegistory, format));
 		}
-		public string GetWriterFormatExtension(int o)
+		public string GetWriterFormatExtension(int format)
 		{
-			return new string(ComImportLib.GetWriterFormatExtension(_fbxIOPluginRegistory, o));
+			return new string(ComImportLib.GetWriterFormatExtension(_fbxIOPluginRegistory, format));
 		}
 
 		protected virtual void Dispose(bool disposing)
