@@ -231,7 +231,7 @@ public static unsafe class Module1
 		Mesh(mesh).Open = null;
 	}
 
-	/// <summary>-1 out of range.</summary>
+	/// <summary>The polygon's group, -1 out of range.</summary>
 	public static int FbxMesh_GetPolygonGroup(FbxMesh* mesh, int polygonIndex)
 	{
 		Polygon polygon = State.At(Mesh(mesh).Polygons, polygonIndex);
